@@ -1,0 +1,7 @@
+namespace Misadex.BusinessLogic
+{
+    public class Location
+    {
+        public int LocationId { get; set; }
+    }
+}

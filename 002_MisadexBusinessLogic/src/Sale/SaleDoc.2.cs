@@ -1,0 +1,3 @@
+namespace Misadex.BusinessLogic.Sale
+{
+}

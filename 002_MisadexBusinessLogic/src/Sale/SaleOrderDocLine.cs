@@ -1,0 +1,9 @@
+namespace Misadex.BusinessLogic.Sale
+{
+    /// <summary>
+    /// Line type for SaleOrderDoc; it has no members.
+    /// </summary>
+    public class SaleOrderDocLine
+    {
+    }
+}

@@ -1,0 +1,6 @@
+using System.Data.Linq.Mapping;
+using Misadex.CALBEVIA.Data.Properties;
+
+namespace Misadex.CALBEVIA.Data
+{
+}

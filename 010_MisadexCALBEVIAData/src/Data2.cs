@@ -1,0 +1,10 @@
+#pragma warning disable 1591
+
+namespace Misadex.CALBEVIA.Data
+{
+    using System.Data.Linq;
+    using System.Data.Linq.Mapping;
+    using System.Linq.Expressions;
+    
+}
+#pragma warning restore 1591
