@@ -112,11 +112,11 @@ namespace Navision
 			}
 		}
 
-		public System.Data.Linq.Table<EW_Betalingspåmindelser> EW_Betalingspåmindelsers
+		public System.Data.Linq.Table<PaymentNotification> EW_Betalingspåmindelsers
 		{
 			get
 			{
-				return this.GetTable<EW_Betalingspåmindelser>();
+				return this.GetTable<PaymentNotification>();
 			}
 		}
 

@@ -68,7 +68,7 @@ namespace Navision
       {
          using (EWDataContext dc = new EWDataContext())
          {
-            return dc.ExecuteQuery<ItemReference>("SELECT * FROM [EW$Varereference] WHERE [Varereferencetype]={0} AND [Varereferencetypenr_]={1} AND [Varereferencenr_]={2}", (int)ItemReferenceType.Supplier, supplierId, supplierItemId).SingleOrDefault();
+            return dc.ExecuteQuery<ItemReference>("SELECT * FROM [EW$Varereference] WHERE [Varereferencetype]={0} AND [Varereferencetypenr_]={1} AND [Varereferencenr_]={2}", (int)ItemReferenceType.Vendor, supplierId, supplierItemId).SingleOrDefault();
          }
       }
 
@@ -80,7 +80,7 @@ namespace Navision
       {
          using (EWDataContext dc = new EWDataContext())
          {
-            return dc.ExecuteQuery<ItemReference>("SELECT * FROM [EW$Varereference] WHERE [Varereferencetype]={0} AND [Varereferencetypenr_]={1} AND [Varenr_]={2}", (int)ItemReferenceType.Supplier, supplierId, itemId).SingleOrDefault();
+            return dc.ExecuteQuery<ItemReference>("SELECT * FROM [EW$Varereference] WHERE [Varereferencetype]={0} AND [Varereferencetypenr_]={1} AND [Varenr_]={2}", (int)ItemReferenceType.Vendor, supplierId, itemId).SingleOrDefault();
          }
       }
 

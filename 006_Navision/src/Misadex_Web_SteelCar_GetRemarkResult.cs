@@ -1,5 +1,4 @@
 using System.Data.Linq;
-using Lanmenex.Framework;
 using System.Web.UI.WebControls;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Linq;
-using Lanmenex.Framework;
 using System.Web.UI.WebControls;
 
 

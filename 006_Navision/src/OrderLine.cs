@@ -2,6 +2,7 @@
 
 namespace Navision
 {
+	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
 	using System.Data;
 	using System.Collections.Generic;

@@ -4,7 +4,6 @@ namespace Navision
 {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
-	using Data;
 	using System.Linq.Expressions;
 	using System;
 

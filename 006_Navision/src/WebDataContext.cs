@@ -663,6 +663,20 @@ namespace Navision
 			return ((ISingleResult<Misadex_Web_SteelCar_GetRemarkResult>)(result.ReturnValue));
 		}
 		
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.Misadex_Web_CarList_Rim_Customer")]
+		public ISingleResult<Misadex_Web_CarList_Rim_CustomerResult> Misadex_Web_CarList_Rim_Customer([global::System.Data.Linq.Mapping.ParameterAttribute(Name="RimID", DbType="NVarChar(20)")] string rimID, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="FloatFixing", DbType="Bit")] System.Nullable<bool> floatFixing)
+		{
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), rimID, floatFixing);
+			return ((ISingleResult<Misadex_Web_CarList_Rim_CustomerResult>)(result.ReturnValue));
+		}
+		
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.Misadex_Web_RimList_Car_Customer")]
+		public ISingleResult<Misadex_Web_RimList_Car_CustomerResult> Misadex_Web_RimList_Car_Customer([global::System.Data.Linq.Mapping.ParameterAttribute(Name="CarID", DbType="Int")] System.Nullable<int> carID, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DebtorID", DbType="NVarChar(20)")] string debtorID, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RimSize", DbType="Int")] System.Nullable<int> rimSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="FloatFixing", DbType="Bit")] System.Nullable<bool> floatFixing, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="SeasonType", DbType="Int")] System.Nullable<int> seasonType, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="ItemID", DbType="NVarChar(30)")] string itemID, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PriceFrom", DbType="Int")] System.Nullable<int> priceFrom, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PriceTo", DbType="Int")] System.Nullable<int> priceTo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DeliveryBeforeDate", DbType="DateTime")] System.Nullable<System.DateTime> deliveryBeforeDate, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="UseStandardPrices", DbType="Bit")] System.Nullable<bool> useStandardPrices)
+		{
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), carID, debtorID, rimSize, floatFixing, seasonType, itemID, priceFrom, priceTo, deliveryBeforeDate, useStandardPrices);
+			return ((ISingleResult<Misadex_Web_RimList_Car_CustomerResult>)(result.ReturnValue));
+		}
+		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.Misadex_Web_ValveList_Car_Customer")]
 		public ISingleResult<Misadex_Web_ValveList_Car_CustomerResult> Misadex_Web_ValveList_Car_Customer([global::System.Data.Linq.Mapping.ParameterAttribute(Name="DebtorID", DbType="NVarChar(20)")] string debtorID, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="CarId", DbType="Int")] System.Nullable<int> carId, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="UseStandardPrices", DbType="Bit")] System.Nullable<bool> useStandardPrices)
 		{

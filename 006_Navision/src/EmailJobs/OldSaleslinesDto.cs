@@ -2,7 +2,6 @@ namespace Navision.EmailJobs
 {
     using System;
     using System.Collections.Generic;
-    using Misadex.DataConn.Linq;
     using Properties;
     using System.Linq;
 

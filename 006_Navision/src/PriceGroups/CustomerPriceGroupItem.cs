@@ -5,7 +5,6 @@ namespace Navision.PriceGroups
     using System.Globalization;
     using System.Linq;
 
-    using Misadex.DataConn.Linq;
 
     using Navision;
 

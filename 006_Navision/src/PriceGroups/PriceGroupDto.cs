@@ -4,7 +4,6 @@ namespace Navision.PriceGroups
     using System.Collections.Generic;
     using System.Linq;
 
-    using Misadex.DataConn.Linq;
 
     using Navision.Properties;
 
