@@ -1,0 +1,28 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using Navision;
+using Xunit;
+
+namespace Backend.Tests.Navision
+{
+    public class FoodOrderFunctionsTests
+    {
+        [Fact]
+        public void Without_the_database_the_lunch_jobs_report_failure_and_send_no_mail()
+        {
+            Directory.CreateDirectory("/tmp/backend-mail");
+            int mails = Directory.GetFiles("/tmp/backend-mail").Length;
+            using (var food = new FoodOrderFunctions())
+            {
+                // The menu falls back to "unknown".
+                Assert.Equal("Vides ikke", food.Daily1);
+                // Closing the day fails before any mail is written.
+                Assert.False(food.CloseFoodOrder(true));
+                // The reminders have no catch of their own.
+                Assert.Throws<SqlException>(() => food.SendNotifications());
+            }
+            Assert.Equal(mails, Directory.GetFiles("/tmp/backend-mail").Length);
+        }
+    }
+}
