@@ -178,11 +178,11 @@ order by t.fragtbrevsnr, t.scanningdato").GroupBy(p => p.CustomerNumber).ToDicti
             }
         }
 
-        public System.Data.Linq.Table<EW_Debitor> EW_Debitors
+        public System.Data.Linq.Table<global::Navision.EW_Debitor> EW_Debitors
         {
             get
             {
-                return this.GetTable<EW_Debitor>();
+                return this.GetTable<global::Navision.EW_Debitor>();
             }
         }
 
