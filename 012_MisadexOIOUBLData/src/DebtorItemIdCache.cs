@@ -4,8 +4,9 @@ using System.Linq;
 namespace Misadex.OIOUBL.Data
 {
     /// <summary>
-    /// Per-customer cache of item references keyed by ItemReferenceId, with one cache instance per
-    /// customer id held in a static dictionary.
+    /// Per-customer cache of item references keyed by our item number (ItemId), which is what
+    /// TryGetItem and EdiDocument.GetItemId look up, with one cache instance per customer id held
+    /// in a static dictionary.
     /// </summary>
     public class DebtorItemIdCache : Dictionary<string, ItemReference>
     {
@@ -55,10 +56,10 @@ namespace Misadex.OIOUBL.Data
 
         private void loadCache(string customerId)
         {
-            // Skips duplicate reference ids, so the first row returned for an id wins instead of
+            // Skips duplicate item numbers, so the first row returned for an item wins instead of
             // Add throwing.
-            foreach (var item in ItemReference.GetAll(ItemReferenceType.Customer, customerId).Where(row => !ContainsKey(row.ItemReferenceId)))
-                Add(item.ItemReferenceId, item);
+            foreach (var item in ItemReference.GetAll(ItemReferenceType.Customer, customerId).Where(row => !ContainsKey(row.ItemId)))
+                Add(item.ItemId, item);
         }
 
         /// <summary>
