@@ -87,8 +87,8 @@ namespace ArchiveDocumentJoiner
                 }
                 else
                 {
-                    Console.WriteLine("File exists. Deleting (2)");
-                    file.Delete();
+                    // The source is already gone with the move; the archive keeps its copy.
+                    Console.WriteLine("File exists (2)");
                 }
             }
         }
@@ -123,8 +123,9 @@ namespace ArchiveDocumentJoiner
         }
 
         /// <summary>
-        /// The destination folder must already exist, because MoveTo throws when the target
-        /// directory is missing. The source is moved only when no file of that name is there.
+        /// The destination folder must already exist, because CopyTo throws when the target
+        /// directory is missing. The source is copied only when no file of that name is there, and
+        /// stays where it is for the caller to delete.
         /// </summary>
         protected void EnsureDestinationFileExists(FileInfo file, Guid archive)
         {
@@ -132,7 +133,7 @@ namespace ArchiveDocumentJoiner
             var destinationFile = new FileInfo(Path.Combine(destinationDir.FullName, file.Name));
             if (!destinationFile.Exists)
             {
-                file.MoveTo(Path.Combine(destinationDir.FullName, file.Name));
+                file.CopyTo(Path.Combine(destinationDir.FullName, file.Name));
             }
         }
 
