@@ -86,10 +86,8 @@ namespace PriceLists {
                     }
                 }
                 return true;
-            } catch (SmtpException ex) {
-                error = ex.Message;
-                return false;
-            } catch (FormatException ex) {
+            } catch (Exception ex) when (ex is SmtpException || ex is FormatException || ex is InvalidOperationException) {
+                // A refused send, a malformed address or a missing SMTP setup.
                 error = ex.Message;
                 return false;
             }

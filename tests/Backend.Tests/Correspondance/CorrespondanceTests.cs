@@ -1,0 +1,36 @@
+using System.Data.Linq;
+using System.Data.SqlClient;
+using Misadex.Correspondance;
+using Xunit;
+
+namespace Backend.Tests.Correspondance
+{
+    public class CorrespondanceTests
+    {
+        private const string Body = "<html><body><p>Kære kunde,</p><p>Ordrebekræftelse på fælge og dæk: 4 × 1.234,50 kr. Æ Ø Å æ ø å.</p></body></html>";
+
+        [Fact]
+        public void A_danish_html_body_survives_the_gzip_round_trip()
+        {
+            byte[] gz = CorrespondanceRow.Zip(Body);
+            Assert.Equal(new byte[] { 0x1f, 0x8b }, new[] { gz[0], gz[1] });
+
+            var row = new CorrespondanceRow { GzHtmlBody = new Binary(gz) };
+            Assert.Equal(Body, row.UnzippedHtml);
+            Assert.Equal(Body, row.HtmlBody);
+        }
+
+        [Fact]
+        public void A_body_that_is_no_gzip_reads_as_empty()
+        {
+            var row = new CorrespondanceRow { GzHtmlBody = new Binary(new byte[] { 1, 2, 3, 4 }) };
+            Assert.Equal(string.Empty, row.UnzippedHtml);
+        }
+
+        [Fact]
+        public void InsertNew_runs_as_far_as_the_database()
+        {
+            Assert.Throws<SqlException>(() => CorrespondanceRow.InsertNew(1, "SO1000", "kunde@customer.example", Body));
+        }
+    }
+}
