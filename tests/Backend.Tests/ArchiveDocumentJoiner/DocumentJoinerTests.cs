@@ -12,13 +12,6 @@ namespace Backend.Tests.ArchiveDocumentJoiner
 {
     public class DocumentJoinerTests : IDisposable
     {
-        static DocumentJoinerTests()
-        {
-            // Mono's settings provider reads no App.config in a test run; hand Navision's setting the configured server.
-            var settings = (ApplicationSettingsBase)typeof(EWDataContext).Assembly.GetType("Navision.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["LanmenexConnectionString"] = ConfigurationManager.ConnectionStrings["Navision.Properties.Settings.LanmenexConnectionString"].ConnectionString;
-        }
-
         private readonly DirectoryInfo _source;
         private readonly DirectoryInfo _archive;
 

@@ -8,11 +8,6 @@ namespace Backend.Tests.CalbeviaData
 {
     public class CalbeviaDataTests
     {
-        public CalbeviaDataTests()
-        {
-            ConfiguredConnections.Apply(typeof(NaviDataContext).Assembly);
-        }
-
         [Fact]
         public void Ftp_settings_lookup_goes_to_the_configured_server()
         {

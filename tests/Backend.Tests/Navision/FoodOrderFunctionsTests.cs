@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Backend.Tests.Navision
 {
+    [Collection("Mail")]
     public class FoodOrderFunctionsTests
     {
         [Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Backend.Tests.CalbeviaData;
 using Misadex.CALBEVIA.Data;
 using Misadex.OIOUBL.Data;
 using Xunit;
@@ -9,11 +8,6 @@ namespace Backend.Tests.OioublData
 {
     public class EdiDocumentTests
     {
-        public EdiDocumentTests()
-        {
-            ConfiguredConnections.Apply(typeof(NaviDataContext).Assembly);
-        }
-
         private static EdiDocument Document(EdiDocumentType type, EdiTypes ediType = EdiTypes.OIOUBL)
         {
             return new EdiDocument

@@ -1,0 +1,75 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Net.Configuration;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// A minimal SMTP server on mailSettings' network host and port that writes every mail it
+    /// receives as an .eml file into the pickup folder.
+    /// </summary>
+    public static class SmtpSink
+    {
+        public static string PickupFolder { get; private set; }
+
+        public static void Start()
+        {
+            var smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            PickupFolder = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation;
+            Directory.CreateDirectory(PickupFolder);
+            var listener = new TcpListener(IPAddress.Parse(smtp.Network.Host), smtp.Network.Port);
+            listener.Start();
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    using (var client = listener.AcceptTcpClient())
+                    {
+                        try
+                        {
+                            Converse(client.GetStream());
+                        }
+                        catch (IOException)
+                        {
+                        }
+                    }
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        private static void Converse(NetworkStream stream)
+        {
+            var reader = new StreamReader(stream, Encoding.ASCII);
+            var writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
+            writer.WriteLine("220 localhost");
+            string line;
+            while ((line = reader.ReadLine()) != null)
+            {
+                string command = line.Length < 4 ? line.ToUpperInvariant() : line.Substring(0, 4).ToUpperInvariant();
+                if (command == "DATA")
+                {
+                    writer.WriteLine("354 go ahead");
+                    var mail = new StringBuilder();
+                    while ((line = reader.ReadLine()) != null && line != ".")
+                        mail.AppendLine(line.StartsWith("..") ? line.Substring(1) : line);
+                    File.WriteAllText(Path.Combine(PickupFolder, Guid.NewGuid() + ".eml"), mail.ToString());
+                    writer.WriteLine("250 queued");
+                }
+                else if (command == "QUIT")
+                {
+                    writer.WriteLine("221 bye");
+                    return;
+                }
+                else
+                {
+                    writer.WriteLine("250 ok");
+                }
+            }
+        }
+    }
+}
