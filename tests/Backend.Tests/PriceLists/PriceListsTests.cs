@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Backend.Tests.PriceLists
 {
+    [Collection("Mail")]
     public class PriceListsTests
     {
         private class Row
@@ -56,7 +57,6 @@ namespace Backend.Tests.PriceLists
         [Fact]
         public void Lists_are_sent_by_their_schedule_group()
         {
-            Directory.CreateDirectory("/tmp/backend-mail");
             var debtors = new List<DebtorInfo>
             {
                 Debtor("1", "PL01", "daily@customer.example"),
@@ -75,8 +75,8 @@ namespace Backend.Tests.PriceLists
             Assert.Equal(first, log.Contains("Send according to PL30"));
             Assert.Contains("Looking at: Kunde 99", log);
             Assert.DoesNotContain("Send according to PL99", log);
-            // Each list sent is mailed (or its mail error named), none ends in an exception.
-            Assert.Matches("Debtor no: 1\n\tSending to: daily@customer.example\n\t(Send successfully|Error: .+)\r?\n", log);
+            // Each list sent is mailed, none ends in an exception.
+            Assert.Matches("Debtor no: 1\n\tSending to: daily@customer.example\n\tSend successfully\r?\n", log);
             Assert.DoesNotContain("Exception", log);
 
             // A single list goes out whatever the day; a debug address takes the customer's place.
