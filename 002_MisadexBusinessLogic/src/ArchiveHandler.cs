@@ -41,7 +41,9 @@ namespace Misadex.BusinessLogic
         public enum FileDocTypes
         {
             PurchOrder,
-            PurchInvoice
+            PurchInvoice,
+            Order,
+            Invoice
         }
 
         public class DocBase {

@@ -1,10 +1,7 @@
 using Dapper;
 using log4net;
 using Misadex.BusinessLogic;
-using Misadex.BusinessLogic.DataTypes;
-using Misadex.BusinessLogic.Invoicing.Ordering.Mapping;
 using Navision;
-using Navision.NWS;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Misadex.BusinessLogic.MobileOrders;
 
 namespace Misadex.BusinessLogic
 {

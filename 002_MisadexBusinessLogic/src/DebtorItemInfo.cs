@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Misadex.BusinessLogic.MobileOrders;
 using Misadex.Cache;
 using Navision;
 
@@ -244,41 +243,41 @@ namespace Misadex.BusinessLogic
 			}
 		}
 
-        public Navision.RimDefinition RimInfo
+        public RimDefinition RimInfo
         {
             get
             {
-                if (ItemInfo is Navision.RimDefinition)
-                    return ItemInfo as Navision.RimDefinition;
+                if (ItemInfo is RimDefinition)
+                    return ItemInfo as RimDefinition;
 
                 return null;
             }
         }
 
-        public Navision.TyreDefinition TyreInfo
+        public TyreDefinition TyreInfo
         {
             get
             {
-                if (ItemInfo is Navision.TyreDefinition)
-                    return ItemInfo as Navision.TyreDefinition;
+                if (ItemInfo is TyreDefinition)
+                    return ItemInfo as TyreDefinition;
 
                 return null;
             }
         }
 
-        public Navision.AccessoryDefinition AccessoryInfo
+        public AccessoryDefinition AccessoryInfo
         {
             get
             {
-                if (ItemInfo is Navision.AccessoryDefinition)
-                    return ItemInfo as Navision.AccessoryDefinition;
+                if (ItemInfo is AccessoryDefinition)
+                    return ItemInfo as AccessoryDefinition;
 
                 return null;
             }
         }
 
 
-		public Navision.RelatedDefinition RelatedInfo
+		public RelatedDefinition RelatedInfo
 		{
 			get
 			{

@@ -1,5 +1,4 @@
 using System;
-using Misadex.BusinessLogic.Configuration;
 
 namespace Misadex.BusinessLogic
 {

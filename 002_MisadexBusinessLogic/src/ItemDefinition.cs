@@ -1,12 +1,15 @@
 using System;
 using System.Linq;
+using System.Runtime.Serialization;
 
 namespace Misadex.BusinessLogic
 {
     /// <summary>
-    /// Copies of item data are serialisable so they can be stored with the cache files.
+    /// Copies of item data are serialisable so they can be stored with the cache files; the
+    /// known types let the item cache file hold every kind of item.
     /// </summary>
     [Serializable]
+    [KnownType(typeof(RimDefinition)), KnownType(typeof(TyreDefinition)), KnownType(typeof(AccessoryDefinition)), KnownType(typeof(RelatedDefinition))]
     public class ItemDefinition : IDeprecatable
     {
         private DateTime? _OrderBeforeDate;

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using Misadex.Response;
 using log4net;
 
 using Navision;
-using Navision.DataAccess;
+using static Navision.DataAccess;
 
 namespace Misadex.BusinessLogic
 {

@@ -48,7 +48,9 @@ namespace Misadex.BusinessLogic
             private set;
         }
 
-        public static void InitCache(bool includeTyreSizeCache = true, bool includeItemCache = true, bool includeStockInfoCache = true, bool includeLanguageCache = true, bool includeSiteMenuCache = true)
+        public static Catalogue AlloyCatalogue { get; private set; }
+
+        public static void InitCache(bool includeTyreSizeCache = true, bool includeItemCache = true, bool includeStockInfoCache = true, bool includeLanguageCache = true, bool includeSiteMenuCache = true, bool includeAlloyCatalogue = true)
         {
             Log.Info("Cache: InitCache()");
             // Repeated calls reuse the list, so Load, Save and ClearAll act only on the caches
@@ -96,6 +98,13 @@ namespace Misadex.BusinessLogic
                 Log.Info("Cache: new MenuCache()");
                 SiteMenu = new MenuCache();
                 _mcache.Add(SiteMenu);
+            }
+
+            if (includeAlloyCatalogue)
+            {
+                Log.Info("Cache: new Catalogue(\"Alloy\")");
+                AlloyCatalogue = new Catalogue("Alloy");
+                _mcache.Add(AlloyCatalogue);
             }
 
             // Every call registers again with the scheduler, which keeps no check for duplicates,

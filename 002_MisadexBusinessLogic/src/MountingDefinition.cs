@@ -1,4 +1,3 @@
-using Misadex.Response;
 using log4net;
 
 namespace Misadex.BusinessLogic

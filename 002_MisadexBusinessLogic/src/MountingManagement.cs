@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using Misadex.Response;
 using log4net;
 
 using Navision;
-using Navision.DataAccess;
+using static Navision.DataAccess;
 using Misadex.Cache;
 
 namespace Misadex.BusinessLogic

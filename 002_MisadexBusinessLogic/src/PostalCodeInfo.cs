@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Misadex.Response;
 using log4net;
 using Misadex.DataConn;
 using Navision;

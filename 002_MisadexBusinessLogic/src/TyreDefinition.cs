@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.UI;
 using Misadex.BusinessLogic.Sale;
-using Misadex.BusinessLogic.Sell;
 using Navision;
 
 namespace Misadex.BusinessLogic

@@ -1354,7 +1354,7 @@ namespace Misadex.BusinessLogic.Sale
         string itemId = null;
         string description = null;
         var quantity = topItem.GetIsQuantityAllowed(0, 0, ref desiredQuantity, ref allowedQuantity, ref itemId, ref description);
-        if (quantity.ReasonToDisallowQuantity != Sale.Models.QuantityDisallowReason.AllowedState)
+        if (quantity.ReasonToDisallowQuantity != SaleDocLine.ReasonsToDisallowQuantity.None)
         {
           result.Add(new ReasonForQuantityDisallow()
           {

@@ -940,6 +940,26 @@ namespace Misadex.BusinessLogic.Sale
         private static readonly log4net.ILog Log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         /// <summary>
+        /// The stored line types: text 0, finance 1, item 2.
+        /// </summary>
+        public enum DocLineType
+        {
+            Text = 0,
+            Finance = 1,
+            Item = 2,
+        }
+
+        /// <summary>
+        /// The line types as the int values that LineType holds.
+        /// </summary>
+        public static class LineTypes
+        {
+            public const int Text = (int)DocLineType.Text;
+            public const int Finance = (int)DocLineType.Finance;
+            public const int Item = (int)DocLineType.Item;
+        }
+
+        /// <summary>
         /// Ordered by severity; comparisons rely on the numeric values rising.
         /// </summary>
         public enum ReasonsToDisallowQuantity

@@ -16,6 +16,11 @@ namespace Misadex.BusinessLogic.Sale
     /// </summary>
     public class SaleOrderDoc : List<SaleOrderDocLine>, IDisposable
     {
+        public SaleOrderDoc()
+        {
+            WebData = new WebDebtorDataContext();
+        }
+
         /// <summary>
         /// The head and first line are queried, but the result is always a new, empty document.
         /// </summary>

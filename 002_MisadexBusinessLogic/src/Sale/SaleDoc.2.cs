@@ -1,3 +1,0 @@
-namespace Misadex.BusinessLogic.Sale
-{
-}
