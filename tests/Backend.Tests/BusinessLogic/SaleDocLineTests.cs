@@ -1,0 +1,47 @@
+using System;
+using Misadex.BusinessLogic;
+using Misadex.BusinessLogic.Sale;
+using Xunit;
+
+namespace Backend.Tests.BusinessLogic
+{
+    [Collection("BusinessLogic")]
+    public class SaleDocLineTests
+    {
+        [Fact]
+        public void Text_lines_are_cut_at_50_characters_and_ignore_a_quantity()
+        {
+            var line = SaleDocLine.CreateText(new string('x', 60), 0);
+
+            line.Quantity = 4;
+
+            Assert.Equal(SaleDocLine.LineTypes.Text, line.LineType);
+            Assert.Equal(50, line.Description.Length);
+            Assert.Equal(0m, line.Quantity);
+            Assert.Equal(line.Description, line.ToString());
+        }
+
+        [Fact]
+        public void Item_lines_take_no_set_price_and_sort_mountings_after_rims_and_tyres()
+        {
+            var line = SaleDocLine.CreateStock("MON 1316", 4, 0);
+
+            Assert.Equal(SaleDocLine.LineTypes.Item, line.LineType);
+            Assert.Equal(4m, line.Quantity);
+            Assert.Throws<NotSupportedException>(() => line.ChangePrice(100m, 80m));
+            Assert.Equal(4, line.GetHtmlSortId(line));
+            Assert.Equal(5, line.GetHtmlSortId(SaleDocLine.CreateStock("1600", 1, 0)));
+            // A quantity change scales the children first, which needs the owning document.
+            Assert.Throws<ArgumentNullException>(() => line.Quantity = 8);
+        }
+
+        [Fact]
+        public void Remnants_may_be_bought_in_fours_or_all_at_once()
+        {
+            Assert.True(ItemDefinition.AllowBuyRemnant(4, 10, true));
+            Assert.True(ItemDefinition.AllowBuyRemnant(10, 10, true));
+            Assert.False(ItemDefinition.AllowBuyRemnant(3, 10, true));
+            Assert.True(ItemDefinition.AllowBuyRemnant(3, 10, false));
+        }
+    }
+}

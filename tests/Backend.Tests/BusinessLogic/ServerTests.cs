@@ -1,0 +1,32 @@
+using System.Configuration;
+using System.Data.SqlClient;
+using Misadex.BusinessLogic;
+using Misadex.BusinessLogic.Batch;
+using Xunit;
+
+namespace Backend.Tests.BusinessLogic
+{
+    /// <summary>
+    /// Jobs that are a query and nothing else run as far as the server that App.config names
+    /// (this machine, where no SQL Server listens).
+    /// </summary>
+    [Collection("BusinessLogic")]
+    public class ServerTests
+    {
+        [Fact]
+        public void Archive_handler_reads_its_folder_from_the_configured_server()
+        {
+            Assert.Throws<SqlException>(() => new ArchiveHandler());
+        }
+
+        [Fact]
+        public void Catalogue_parser_keeps_the_error_of_a_failed_reparse()
+        {
+            var parser = new CatalogueParser(ConfigurationManager.ConnectionStrings["Navision.Properties.Settings.LanmenexConnectionString"].ConnectionString);
+
+            var ex = Assert.Throws<SqlException>(() => parser.Reparse());
+
+            Assert.Same(ex, parser.LastError);
+        }
+    }
+}
