@@ -41,9 +41,7 @@ namespace Misadex.BusinessLogic
         public enum FileDocTypes
         {
             PurchOrder,
-            PurchInvoice,
-            Order,
-            Invoice
+            PurchInvoice
         }
 
         public class DocBase {
