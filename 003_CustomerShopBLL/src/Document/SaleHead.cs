@@ -63,7 +63,8 @@ namespace CustomerShop.BLL.Document
         private EndCustomer _endCustomer;
 
         /// <summary>
-        /// Setting a non-null EndCustomer copies its VatExcempted flag onto every existing line.
+        /// Setting a non-null EndCustomer binds it to this order and copies its VatExcempted flag onto
+        /// every existing line.
         /// SaleLines must already be non-null, which both constructors ensure. Setting null leaves
         /// the lines unchanged.
         /// </summary>
@@ -76,6 +77,7 @@ namespace CustomerShop.BLL.Document
 
                 if (_endCustomer != null)
                 {
+                    _endCustomer.OrderId = HeadId;
                     foreach (SaleLine sp in SaleLines)
                     {
                         if (sp.VatExcempted != _endCustomer.VatExcempted)

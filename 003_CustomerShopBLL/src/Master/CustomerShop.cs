@@ -1,4 +1,3 @@
-using CustomerShop.BLL.Utils;
 using log4net;
 using Navision;
 using System;
@@ -396,7 +395,7 @@ namespace CustomerShop.BLL.Master
                         // values are not read.
                         cmd0.Parameters.Add(new SqlParameter("WasUpdated", System.Data.SqlDbType.Bit) { Value = null, Direction = System.Data.ParameterDirection.Output });
                         cmd0.Parameters.Add(new SqlParameter("Ready", System.Data.SqlDbType.Bit) { Value = null, Direction = System.Data.ParameterDirection.Output });
-                        cmd0.Parameters.Add(new SqlParameter("CustomerId", System.Data.SqlDbType.Int) { Value = null, Direction = System.Data.ParameterDirection.Output });
+                        cmd0.Parameters.Add(new SqlParameter("DebtorId", System.Data.SqlDbType.Int) { Value = null, Direction = System.Data.ParameterDirection.Output });
 
                         cn0.Open();
                         cmd0.ExecuteNonQuery();

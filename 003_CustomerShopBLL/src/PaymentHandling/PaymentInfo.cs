@@ -66,9 +66,17 @@ namespace CustomerShop.BLL.PaymentHandling
     public string Currency { get; private set; }
     public string Description { get; private set; }
 
+    /// <summary>
+    /// The card request amount, unless EW delivered the order and has delivered only a part of it:
+    /// then the delivered share of the request. Example: request 100000, order total 1000,
+    /// delivered 250 gives 25000.
+    /// </summary>
     private int getAmountToCaptureMinor()
     {
-      throw new NotImplementedException("Does not work as intended.");
+      if (_orderInfo.DeliveredByEw != true || _orderInfo.AmountDelivered == null
+          || _orderInfo.OrderTotalInclVat <= 0 || _orderInfo.AmountDelivered.Value >= _orderInfo.OrderTotalInclVat)
+        return _orderInfo.CreditcardRequestAmountMinor;
+      return (int)Math.Round(_orderInfo.CreditcardRequestAmountMinor * _orderInfo.AmountDelivered.Value / _orderInfo.OrderTotalInclVat, MidpointRounding.AwayFromZero);
     }
   }
 

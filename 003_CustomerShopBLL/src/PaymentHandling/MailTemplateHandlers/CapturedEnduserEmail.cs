@@ -1,4 +1,3 @@
-using CustomerShop.BLL.Pages;
 using System.Net;
 
 namespace CustomerShop.BLL.PaymentHandling.MailTemplateHandlers

@@ -1,4 +1,3 @@
-using CustomerShop.BLL.Pages;
 using System;
 using System.Net;
 using System.Net.Mail;
