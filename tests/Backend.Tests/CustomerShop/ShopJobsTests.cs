@@ -1,0 +1,53 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using CustomerShop.BLL;
+using CustomerShop.BLL.CMS;
+using CustomerShop.BLL.Document;
+using CustomerShop.BLL.PaymentHandling;
+using Xunit;
+
+namespace Backend.Tests.CustomerShop
+{
+    public class ShopJobsTests
+    {
+        public ShopJobsTests()
+        {
+            Orders.UseAppConfig();
+        }
+
+        [Fact]
+        public void AddLine_numbers_after_the_highest_line_and_stores_the_line_at_once()
+        {
+            var head = new SaleHead();
+            Assert.Throws<SqlException>(() => head.AddLine()); // the new line goes to the WebCache server
+            head.SaleLines.Add(new SaleLine(head, 50000));
+            Assert.Throws<SqlException>(() => head.AddLine());
+
+            Assert.Equal(new[] { 10000, 50000, 60000 }, head.SaleLines.Select(l => l.LineNo));
+        }
+
+        [Fact]
+        public void Order_totals_are_the_sums_of_the_line_totals()
+        {
+            var head = Orders.Row(4711, "kunde@example.com", "Jens Hansen").OrderRow;
+            head.SaleLines[1].LineTotalExclVat = 1000;
+            head.SaleLines[1].LineTotalVat = 250;
+            head.SaleLines[1].LineTotalInclVat = 1250;
+
+            Assert.Equal(2800m, head.OrderTotalExclVat);
+            Assert.Equal(700m, head.VatAmount);
+            Assert.Equal(3500m, head.OrderTotalInclVat);
+        }
+
+        [Fact]
+        public void Shop_queries_reach_the_WebCache_server_named_in_App_config()
+        {
+            Assert.Throws<SqlException>(() => SaleHead.GetSaleHeads(42));
+            Assert.Throws<SqlException>(() => DebtorSetting.Load(42));
+            Assert.Throws<SqlException>(() => Page.LoadList(42));
+            Assert.Throws<SqlException>(() => PaymentRequestRepository.GetReadyForRequestEmail());
+            Assert.Throws<SqlException>(() => new PaymentInfo(Guid.NewGuid()));
+        }
+    }
+}
