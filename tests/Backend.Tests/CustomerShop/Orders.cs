@@ -68,19 +68,23 @@ namespace Backend.Tests.CustomerShop
 
         /// <summary>
         /// Mono's settings provider finds no configuration file in a test host (it has no entry
-        /// assembly), so 001's Settings would keep their built-in servers: they are pointed at the
-        /// connection strings of App.config here, as .NET reads them.
+        /// assembly), so the Settings of 001 and 006 would keep their built-in servers: they are
+        /// pointed at the connection strings of App.config here, as .NET reads them.
         /// </summary>
         public static void UseAppConfig()
         {
             lock (typeof(Orders))
             {
-                ApplicationSettingsBase settings = CustomerShopData.Properties.Settings.Default;
-                foreach (SettingsProperty property in settings.Properties)
+                foreach (string name in new[] { "CustomerShopData.Properties.Settings, CustomerShopData", "Navision.Properties.Settings, Navision" })
                 {
-                    var connection = ConfigurationManager.ConnectionStrings[settings.GetType().FullName + "." + property.Name];
-                    if (connection != null)
-                        settings[property.Name] = connection.ConnectionString;
+                    Type type = Type.GetType(name, true);
+                    var settings = (ApplicationSettingsBase)type.GetProperty("Default").GetValue(null);
+                    foreach (SettingsProperty property in settings.Properties)
+                    {
+                        var connection = ConfigurationManager.ConnectionStrings[type.FullName + "." + property.Name];
+                        if (connection != null)
+                            settings[property.Name] = connection.ConnectionString;
+                    }
                 }
             }
         }

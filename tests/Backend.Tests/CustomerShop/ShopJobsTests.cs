@@ -4,6 +4,7 @@ using System.Linq;
 using CustomerShop.BLL;
 using CustomerShop.BLL.CMS;
 using CustomerShop.BLL.Document;
+using CustomerShop.BLL.Master;
 using CustomerShop.BLL.PaymentHandling;
 using Xunit;
 
@@ -48,6 +49,13 @@ namespace Backend.Tests.CustomerShop
             Assert.Throws<SqlException>(() => Page.LoadList(42));
             Assert.Throws<SqlException>(() => PaymentRequestRepository.GetReadyForRequestEmail());
             Assert.Throws<SqlException>(() => new PaymentInfo(Guid.NewGuid()));
+        }
+
+        [Fact]
+        public void Shop_settings_and_brands_reach_the_Lanmenex_server_named_in_App_config()
+        {
+            Assert.Throws<SqlException>(() => global::CustomerShop.BLL.Master.CustomerShop.Load("10000001"));
+            Assert.Throws<SqlException>(() => Manufacturers.GetManufacturers("10000001"));
         }
     }
 }
