@@ -44,17 +44,17 @@ namespace Misadex.OIOUBL
             {
               // The confirmation date is the reply's issue date, not the date this file is
               // processed.
-              approveDoc(responseData, response.IssueDate.Value, EdiDocumentType.FACTUUR);
+              approveDoc(responseData, response.IssueDate.Value, EdiDocumentType.Invoice);
             }
             else
             {
               // The code is logged first, then each description as a separate error entry on the
               // same document.
-              errorDoc(responseData, "Fejlkode: " + resultInvoice, EdiDocumentType.FACTUUR);
+              errorDoc(responseData, "Fejlkode: " + resultInvoice, EdiDocumentType.Invoice);
               // A description over 250 characters is cut to its first 249. Shorter ones are stored
               // unchanged.
               foreach (var description in responseData.Response.Description)
-                errorDoc(responseData, description.Value.Length > 250 ? description.Value.Substring(0, 249) : description.Value, EdiDocumentType.FACTUUR);
+                errorDoc(responseData, description.Value.Length > 250 ? description.Value.Substring(0, 249) : description.Value, EdiDocumentType.Invoice);
             }
             break;
           case "CREDITNOTE":
@@ -62,13 +62,13 @@ namespace Misadex.OIOUBL
             var resultCreditNote = responseData.Response.ResponseCode.Value;
             if (resultCreditNote == "TechnicalAccept" || resultCreditNote == "BusinessAccept")
             {
-              approveDoc(responseData, response.IssueDate.Value, EdiDocumentType.KREDIT);
+              approveDoc(responseData, response.IssueDate.Value, EdiDocumentType.CreditMemo);
             }
             else
             {
-              errorDoc(responseData, "Fejlkode: " + resultCreditNote, EdiDocumentType.KREDIT);
+              errorDoc(responseData, "Fejlkode: " + resultCreditNote, EdiDocumentType.CreditMemo);
               foreach (var description in responseData.Response.Description)
-                errorDoc(responseData, description.Value.Length > 250 ? description.Value.Substring(0, 249) : description.Value, EdiDocumentType.KREDIT);
+                errorDoc(responseData, description.Value.Length > 250 ? description.Value.Substring(0, 249) : description.Value, EdiDocumentType.CreditMemo);
             }
             break;
           default:

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
-using AN.Edi.Oioubl;
 using Misadex.OIOUBL.common;
 using Misadex.OIOUBL.Data;
 using Misadex.OIOUBL.OIOXML;
@@ -568,7 +567,7 @@ namespace Misadex.OIOUBL
                 // With alternative ids, AltItemId replaces the item name. The buyer's id comes
                 // from the memo's mapping, and AltItemId is used when GetItemId throws
                 // ArgumentOutOfRangeException.
-                if (creditMemo.ItemIdType == ItemIdType.Alternative)
+                if (creditMemo.ItemIdType == ItemIdType.CustomerItemId)
                 {
                     line.Item.Name.Value = orderLine.AltItemId.ToString(CultureInfo.InvariantCulture);
 

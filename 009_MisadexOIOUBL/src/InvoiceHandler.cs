@@ -421,7 +421,7 @@ namespace Misadex.OIOUBL
             }
 
             //Delivery - Used to specify where the goods or service are being delivered - mostly used when different from the AccountingCustomerParty
-            if (invoice.EdiType == EdiTypes.Delivery)
+            if (invoice.EdiType == EdiTypes.CALBEVIA)
             {
                 ubl.Delivery = new System.Collections.Generic.List<DeliveryType>
                 {
@@ -603,7 +603,7 @@ namespace Misadex.OIOUBL
                     ID = new IDType() { Value = line.AltItemId.ToString(CultureInfo.InvariantCulture) }
                 };
                 //Item.BuyersItemIdentification
-                if (invoice.ItemIdType == ItemIdType.County)
+                if (invoice.ItemIdType == ItemIdType.CustomerItemId)
                 {
                     invoiceLine.Item.Name.Value = line.AltItemId.ToString(CultureInfo.InvariantCulture);
                     invoiceLine.Item.BuyersItemIdentification = new ItemIdentificationType();

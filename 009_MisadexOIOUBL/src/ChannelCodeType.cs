@@ -9,25 +9,25 @@ using Misadex.CALBEVIA;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 
-namespace Misadex.CALBEVIA
+namespace Misadex.OIOUBL
 {
 ///<remarks/>
 #pragma warning disable CS1591
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(AllowanceChargeReasonCodeType1))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(ChannelCodeType1))]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-public class AllowanceChargeReasonCodeType : CodeType {
+public class ChannelCodeType : CodeType {
 
     private static global::System.Xml.Serialization.XmlSerializer serializer;
     
     private static global::System.Xml.Serialization.XmlSerializer Serializer {
         get {
             if ((serializer == null)) {
-                serializer = new global::System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(AllowanceChargeReasonCodeType));
+                serializer = new global::System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(ChannelCodeType));
             }
             return serializer;
         }
@@ -35,7 +35,7 @@ public class AllowanceChargeReasonCodeType : CodeType {
     
     #region Serialize/Deserialize
     /// <summary>
-    /// Serializes current AllowanceChargeReasonCodeType object into an XML document
+    /// Serializes current ChannelCodeType object into an XML document
     /// </summary>
     /// <returns>string XML value</returns>
     public virtual string Serialize(global::System.Text.Encoding encoding)
@@ -64,7 +64,7 @@ public class AllowanceChargeReasonCodeType : CodeType {
 
 
     /// <summary>
-    /// Serializes current AllowanceChargeReasonCodeType object into an XML document
+    /// Serializes current ChannelCodeType object into an XML document
     /// </summary>
     /// <returns>string XML value</returns>
     public virtual string Serialize()
@@ -74,13 +74,13 @@ public class AllowanceChargeReasonCodeType : CodeType {
 
 
     /// <summary>
-    /// Deserializes workflow markup into an AllowanceChargeReasonCodeType object
+    /// Deserializes workflow markup into an ChannelCodeType object
     /// </summary>
     /// <param name="input">string workflow markup to deserialize</param>
-    /// <param name="obj">Output AllowanceChargeReasonCodeType object</param>
+    /// <param name="obj">Output ChannelCodeType object</param>
     /// <param name="exception">output Exception value if deserialize failed</param>
     /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-    public static bool Deserialize(string input, out AllowanceChargeReasonCodeType obj, out global::System.Exception exception)
+    public static bool Deserialize(string input, out ChannelCodeType obj, out global::System.Exception exception)
     {
         exception = null;
         obj = null;
@@ -94,18 +94,18 @@ public class AllowanceChargeReasonCodeType : CodeType {
         }
     }
 
-    public static bool Deserialize(string input, out AllowanceChargeReasonCodeType obj)
+    public static bool Deserialize(string input, out ChannelCodeType obj)
     {
         global::System.Exception exception = null;
         return Deserialize(input, out obj, out exception);
     }
 
-    public static AllowanceChargeReasonCodeType Deserialize(string input)
+    public static ChannelCodeType Deserialize(string input)
     {
         global::System.IO.StringReader stringReader = null;
         try {
             stringReader = new global::System.IO.StringReader(input);
-            return ((AllowanceChargeReasonCodeType)(Serializer.Deserialize(global::System.Xml.XmlReader.Create(stringReader))));
+            return ((ChannelCodeType)(Serializer.Deserialize(global::System.Xml.XmlReader.Create(stringReader))));
         }
         finally {
             if ((stringReader != null)) {
@@ -114,13 +114,72 @@ public class AllowanceChargeReasonCodeType : CodeType {
         }
     }
 
-    public static AllowanceChargeReasonCodeType Deserialize(global::System.IO.Stream s)
+    public static ChannelCodeType Deserialize(global::System.IO.Stream s)
     {
-        return ((AllowanceChargeReasonCodeType)(Serializer.Deserialize(s)));
+        return ((ChannelCodeType)(Serializer.Deserialize(s)));
     }
 
     /// <summary>
-    /// Serializes current AllowanceChargeReasonCodeType object into file
+    /// Deserializes xml markup from file into an ChannelCodeType object
+    /// </summary>
+    /// <param name="fileName">string xml file to load and deserialize</param>
+    /// <param name="obj">Output ChannelCodeType object</param>
+    /// <param name="exception">output Exception value if deserialize failed</param>
+    /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+    public static bool LoadFromFile(string fileName, global::System.Text.Encoding encoding, out ChannelCodeType obj, out global::System.Exception exception)
+    {
+        exception = null;
+        obj = null;
+        try {
+            obj = LoadFromFile(fileName, encoding);
+            return true;
+        }
+        catch (global::System.Exception ex) {
+            exception = ex;
+            return false;
+        }
+    }
+
+    public static bool LoadFromFile(string fileName, out ChannelCodeType obj, out global::System.Exception exception)
+    {
+        return LoadFromFile(fileName, global::System.Text.Encoding.UTF8, out obj, out exception);
+    }
+
+    public static bool LoadFromFile(string fileName, out ChannelCodeType obj)
+    {
+        global::System.Exception exception = null;
+        return LoadFromFile(fileName, out obj, out exception);
+    }
+
+    public static ChannelCodeType LoadFromFile(string fileName)
+    {
+        return LoadFromFile(fileName, global::System.Text.Encoding.UTF8);
+    }
+
+    public static ChannelCodeType LoadFromFile(string fileName, global::System.Text.Encoding encoding)
+    {
+        global::System.IO.FileStream file = null;
+        global::System.IO.StreamReader sr = null;
+        try {
+            file = new global::System.IO.FileStream(fileName, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read);
+            sr = new global::System.IO.StreamReader(file, encoding);
+            string xmlString = sr.ReadToEnd();
+            sr.Close();
+            file.Close();
+            return ChannelCodeType.Deserialize(xmlString);
+        }
+        finally {
+            if ((file != null)) {
+                file.Dispose();
+            }
+            if ((sr != null)) {
+                sr.Dispose();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Serializes current ChannelCodeType object into file
     /// </summary>
     /// <param name="fileName">full path of outupt xml file</param>
     /// <param name="exception">output Exception value if failed</param>
@@ -160,65 +219,6 @@ public class AllowanceChargeReasonCodeType : CodeType {
         finally {
             if ((sw != null)) {
                 sw.Dispose();
-            }
-        }
-    }
-
-    /// <summary>
-    /// Deserializes xml markup from file into an AllowanceChargeReasonCodeType object
-    /// </summary>
-    /// <param name="fileName">string xml file to load and deserialize</param>
-    /// <param name="obj">Output AllowanceChargeReasonCodeType object</param>
-    /// <param name="exception">output Exception value if deserialize failed</param>
-    /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-    public static bool LoadFromFile(string fileName, global::System.Text.Encoding encoding, out AllowanceChargeReasonCodeType obj, out global::System.Exception exception)
-    {
-        exception = null;
-        obj = null;
-        try {
-            obj = LoadFromFile(fileName, encoding);
-            return true;
-        }
-        catch (global::System.Exception ex) {
-            exception = ex;
-            return false;
-        }
-    }
-
-    public static bool LoadFromFile(string fileName, out AllowanceChargeReasonCodeType obj, out global::System.Exception exception)
-    {
-        return LoadFromFile(fileName, global::System.Text.Encoding.UTF8, out obj, out exception);
-    }
-
-    public static bool LoadFromFile(string fileName, out AllowanceChargeReasonCodeType obj)
-    {
-        global::System.Exception exception = null;
-        return LoadFromFile(fileName, out obj, out exception);
-    }
-
-    public static AllowanceChargeReasonCodeType LoadFromFile(string fileName)
-    {
-        return LoadFromFile(fileName, global::System.Text.Encoding.UTF8);
-    }
-
-    public static AllowanceChargeReasonCodeType LoadFromFile(string fileName, global::System.Text.Encoding encoding)
-    {
-        global::System.IO.FileStream file = null;
-        global::System.IO.StreamReader sr = null;
-        try {
-            file = new global::System.IO.FileStream(fileName, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read);
-            sr = new global::System.IO.StreamReader(file, encoding);
-            string xmlString = sr.ReadToEnd();
-            sr.Close();
-            file.Close();
-            return AllowanceChargeReasonCodeType.Deserialize(xmlString);
-        }
-        finally {
-            if ((file != null)) {
-                file.Dispose();
-            }
-            if ((sr != null)) {
-                sr.Dispose();
             }
         }
     }

@@ -9,24 +9,25 @@ using Misadex.CALBEVIA;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 
-namespace Misadex.CALBEVIA
+namespace Misadex.OIOUBL
 {
 ///<remarks/>
 #pragma warning disable CS1591
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(TypeName="AllowanceChargeReasonCodeType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(AllowanceChargeReasonCodeType1))]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
+public class AllowanceChargeReasonCodeType : CodeType {
 
     private static global::System.Xml.Serialization.XmlSerializer serializer;
     
     private static global::System.Xml.Serialization.XmlSerializer Serializer {
         get {
             if ((serializer == null)) {
-                serializer = new global::System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(AllowanceChargeReasonCodeType1));
+                serializer = new global::System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(AllowanceChargeReasonCodeType));
             }
             return serializer;
         }
@@ -34,7 +35,7 @@ public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
     
     #region Serialize/Deserialize
     /// <summary>
-    /// Serializes current AllowanceChargeReasonCodeType1 object into an XML document
+    /// Serializes current AllowanceChargeReasonCodeType object into an XML document
     /// </summary>
     /// <returns>string XML value</returns>
     public virtual string Serialize(global::System.Text.Encoding encoding)
@@ -63,7 +64,7 @@ public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
 
 
     /// <summary>
-    /// Serializes current AllowanceChargeReasonCodeType1 object into an XML document
+    /// Serializes current AllowanceChargeReasonCodeType object into an XML document
     /// </summary>
     /// <returns>string XML value</returns>
     public virtual string Serialize()
@@ -73,13 +74,13 @@ public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
 
 
     /// <summary>
-    /// Deserializes workflow markup into an AllowanceChargeReasonCodeType1 object
+    /// Deserializes workflow markup into an AllowanceChargeReasonCodeType object
     /// </summary>
     /// <param name="input">string workflow markup to deserialize</param>
-    /// <param name="obj">Output AllowanceChargeReasonCodeType1 object</param>
+    /// <param name="obj">Output AllowanceChargeReasonCodeType object</param>
     /// <param name="exception">output Exception value if deserialize failed</param>
     /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-    public static bool Deserialize(string input, out AllowanceChargeReasonCodeType1 obj, out global::System.Exception exception)
+    public static bool Deserialize(string input, out AllowanceChargeReasonCodeType obj, out global::System.Exception exception)
     {
         exception = null;
         obj = null;
@@ -93,18 +94,18 @@ public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
         }
     }
 
-    public static bool Deserialize(string input, out AllowanceChargeReasonCodeType1 obj)
+    public static bool Deserialize(string input, out AllowanceChargeReasonCodeType obj)
     {
         global::System.Exception exception = null;
         return Deserialize(input, out obj, out exception);
     }
 
-    public static AllowanceChargeReasonCodeType1 Deserialize(string input)
+    public static AllowanceChargeReasonCodeType Deserialize(string input)
     {
         global::System.IO.StringReader stringReader = null;
         try {
             stringReader = new global::System.IO.StringReader(input);
-            return ((AllowanceChargeReasonCodeType1)(Serializer.Deserialize(global::System.Xml.XmlReader.Create(stringReader))));
+            return ((AllowanceChargeReasonCodeType)(Serializer.Deserialize(global::System.Xml.XmlReader.Create(stringReader))));
         }
         finally {
             if ((stringReader != null)) {
@@ -113,13 +114,13 @@ public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
         }
     }
 
-    public static AllowanceChargeReasonCodeType1 Deserialize(global::System.IO.Stream s)
+    public static AllowanceChargeReasonCodeType Deserialize(global::System.IO.Stream s)
     {
-        return ((AllowanceChargeReasonCodeType1)(Serializer.Deserialize(s)));
+        return ((AllowanceChargeReasonCodeType)(Serializer.Deserialize(s)));
     }
 
     /// <summary>
-    /// Serializes current AllowanceChargeReasonCodeType1 object into file
+    /// Serializes current AllowanceChargeReasonCodeType object into file
     /// </summary>
     /// <param name="fileName">full path of outupt xml file</param>
     /// <param name="exception">output Exception value if failed</param>
@@ -164,13 +165,13 @@ public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
     }
 
     /// <summary>
-    /// Deserializes xml markup from file into an AllowanceChargeReasonCodeType1 object
+    /// Deserializes xml markup from file into an AllowanceChargeReasonCodeType object
     /// </summary>
     /// <param name="fileName">string xml file to load and deserialize</param>
-    /// <param name="obj">Output AllowanceChargeReasonCodeType1 object</param>
+    /// <param name="obj">Output AllowanceChargeReasonCodeType object</param>
     /// <param name="exception">output Exception value if deserialize failed</param>
     /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-    public static bool LoadFromFile(string fileName, global::System.Text.Encoding encoding, out AllowanceChargeReasonCodeType1 obj, out global::System.Exception exception)
+    public static bool LoadFromFile(string fileName, global::System.Text.Encoding encoding, out AllowanceChargeReasonCodeType obj, out global::System.Exception exception)
     {
         exception = null;
         obj = null;
@@ -184,23 +185,23 @@ public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
         }
     }
 
-    public static bool LoadFromFile(string fileName, out AllowanceChargeReasonCodeType1 obj, out global::System.Exception exception)
+    public static bool LoadFromFile(string fileName, out AllowanceChargeReasonCodeType obj, out global::System.Exception exception)
     {
         return LoadFromFile(fileName, global::System.Text.Encoding.UTF8, out obj, out exception);
     }
 
-    public static bool LoadFromFile(string fileName, out AllowanceChargeReasonCodeType1 obj)
+    public static bool LoadFromFile(string fileName, out AllowanceChargeReasonCodeType obj)
     {
         global::System.Exception exception = null;
         return LoadFromFile(fileName, out obj, out exception);
     }
 
-    public static AllowanceChargeReasonCodeType1 LoadFromFile(string fileName)
+    public static AllowanceChargeReasonCodeType LoadFromFile(string fileName)
     {
         return LoadFromFile(fileName, global::System.Text.Encoding.UTF8);
     }
 
-    public static AllowanceChargeReasonCodeType1 LoadFromFile(string fileName, global::System.Text.Encoding encoding)
+    public static AllowanceChargeReasonCodeType LoadFromFile(string fileName, global::System.Text.Encoding encoding)
     {
         global::System.IO.FileStream file = null;
         global::System.IO.StreamReader sr = null;
@@ -210,7 +211,7 @@ public class AllowanceChargeReasonCodeType1 : AllowanceChargeReasonCodeType {
             string xmlString = sr.ReadToEnd();
             sr.Close();
             file.Close();
-            return AllowanceChargeReasonCodeType1.Deserialize(xmlString);
+            return AllowanceChargeReasonCodeType.Deserialize(xmlString);
         }
         finally {
             if ((file != null)) {

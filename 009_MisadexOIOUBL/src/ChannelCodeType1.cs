@@ -9,24 +9,24 @@ using Misadex.CALBEVIA;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 
-namespace Misadex.CALBEVIA
+namespace Misadex.OIOUBL
 {
 ///<remarks/>
 #pragma warning disable CS1591
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="ChannelCodeType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
-public class CardChipCodeType : ChipCodeType {
+public class ChannelCodeType1 : ChannelCodeType {
 
     private static global::System.Xml.Serialization.XmlSerializer serializer;
     
     private static global::System.Xml.Serialization.XmlSerializer Serializer {
         get {
             if ((serializer == null)) {
-                serializer = new global::System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CardChipCodeType));
+                serializer = new global::System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(ChannelCodeType1));
             }
             return serializer;
         }
@@ -34,7 +34,7 @@ public class CardChipCodeType : ChipCodeType {
     
     #region Serialize/Deserialize
     /// <summary>
-    /// Serializes current CardChipCodeType object into an XML document
+    /// Serializes current ChannelCodeType1 object into an XML document
     /// </summary>
     /// <returns>string XML value</returns>
     public virtual string Serialize(global::System.Text.Encoding encoding)
@@ -63,7 +63,7 @@ public class CardChipCodeType : ChipCodeType {
 
 
     /// <summary>
-    /// Serializes current CardChipCodeType object into an XML document
+    /// Serializes current ChannelCodeType1 object into an XML document
     /// </summary>
     /// <returns>string XML value</returns>
     public virtual string Serialize()
@@ -73,13 +73,13 @@ public class CardChipCodeType : ChipCodeType {
 
 
     /// <summary>
-    /// Deserializes workflow markup into an CardChipCodeType object
+    /// Deserializes workflow markup into an ChannelCodeType1 object
     /// </summary>
     /// <param name="input">string workflow markup to deserialize</param>
-    /// <param name="obj">Output CardChipCodeType object</param>
+    /// <param name="obj">Output ChannelCodeType1 object</param>
     /// <param name="exception">output Exception value if deserialize failed</param>
     /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-    public static bool Deserialize(string input, out CardChipCodeType obj, out global::System.Exception exception)
+    public static bool Deserialize(string input, out ChannelCodeType1 obj, out global::System.Exception exception)
     {
         exception = null;
         obj = null;
@@ -93,18 +93,18 @@ public class CardChipCodeType : ChipCodeType {
         }
     }
 
-    public static bool Deserialize(string input, out CardChipCodeType obj)
+    public static bool Deserialize(string input, out ChannelCodeType1 obj)
     {
         global::System.Exception exception = null;
         return Deserialize(input, out obj, out exception);
     }
 
-    public static CardChipCodeType Deserialize(string input)
+    public static ChannelCodeType1 Deserialize(string input)
     {
         global::System.IO.StringReader stringReader = null;
         try {
             stringReader = new global::System.IO.StringReader(input);
-            return ((CardChipCodeType)(Serializer.Deserialize(global::System.Xml.XmlReader.Create(stringReader))));
+            return ((ChannelCodeType1)(Serializer.Deserialize(global::System.Xml.XmlReader.Create(stringReader))));
         }
         finally {
             if ((stringReader != null)) {
@@ -113,19 +113,19 @@ public class CardChipCodeType : ChipCodeType {
         }
     }
 
-    public static CardChipCodeType Deserialize(global::System.IO.Stream s)
+    public static ChannelCodeType1 Deserialize(global::System.IO.Stream s)
     {
-        return ((CardChipCodeType)(Serializer.Deserialize(s)));
+        return ((ChannelCodeType1)(Serializer.Deserialize(s)));
     }
 
     /// <summary>
-    /// Deserializes xml markup from file into an CardChipCodeType object
+    /// Deserializes xml markup from file into an ChannelCodeType1 object
     /// </summary>
     /// <param name="fileName">string xml file to load and deserialize</param>
-    /// <param name="obj">Output CardChipCodeType object</param>
+    /// <param name="obj">Output ChannelCodeType1 object</param>
     /// <param name="exception">output Exception value if deserialize failed</param>
     /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-    public static bool LoadFromFile(string fileName, global::System.Text.Encoding encoding, out CardChipCodeType obj, out global::System.Exception exception)
+    public static bool LoadFromFile(string fileName, global::System.Text.Encoding encoding, out ChannelCodeType1 obj, out global::System.Exception exception)
     {
         exception = null;
         obj = null;
@@ -139,23 +139,23 @@ public class CardChipCodeType : ChipCodeType {
         }
     }
 
-    public static bool LoadFromFile(string fileName, out CardChipCodeType obj, out global::System.Exception exception)
+    public static bool LoadFromFile(string fileName, out ChannelCodeType1 obj, out global::System.Exception exception)
     {
         return LoadFromFile(fileName, global::System.Text.Encoding.UTF8, out obj, out exception);
     }
 
-    public static bool LoadFromFile(string fileName, out CardChipCodeType obj)
+    public static bool LoadFromFile(string fileName, out ChannelCodeType1 obj)
     {
         global::System.Exception exception = null;
         return LoadFromFile(fileName, out obj, out exception);
     }
 
-    public static CardChipCodeType LoadFromFile(string fileName)
+    public static ChannelCodeType1 LoadFromFile(string fileName)
     {
         return LoadFromFile(fileName, global::System.Text.Encoding.UTF8);
     }
 
-    public static CardChipCodeType LoadFromFile(string fileName, global::System.Text.Encoding encoding)
+    public static ChannelCodeType1 LoadFromFile(string fileName, global::System.Text.Encoding encoding)
     {
         global::System.IO.FileStream file = null;
         global::System.IO.StreamReader sr = null;
@@ -165,7 +165,7 @@ public class CardChipCodeType : ChipCodeType {
             string xmlString = sr.ReadToEnd();
             sr.Close();
             file.Close();
-            return CardChipCodeType.Deserialize(xmlString);
+            return ChannelCodeType1.Deserialize(xmlString);
         }
         finally {
             if ((file != null)) {
@@ -178,7 +178,7 @@ public class CardChipCodeType : ChipCodeType {
     }
 
     /// <summary>
-    /// Serializes current CardChipCodeType object into file
+    /// Serializes current ChannelCodeType1 object into file
     /// </summary>
     /// <param name="fileName">full path of outupt xml file</param>
     /// <param name="exception">output Exception value if failed</param>
