@@ -64,14 +64,14 @@ namespace Misadex.OIOUBL
 		{
             var queue = EdiDocument.GetQueue();
 			
-			// Each queued row becomes the meta document of its type, with the customer's transfer
-			// settings copied over.
-			foreach (MetaInvoice doc in queue.Where(p => p.DocumentType == EdiDocumentType.Invoice).Select(p => p.ToMetaDocument()))
+			// The cast in the foreach relies on every queued item typed Invoice being a
+			// MetaInvoice; any other runtime type throws InvalidCastException while enumerating.
+			foreach (MetaInvoice doc in queue.Where(p => p.DocumentType == EdiDocumentType.Invoice))
 			{
                 yield return doc;
 			}
 
-            foreach (MetaCreditMemo doc in queue.Where(p => p.DocumentType == EdiDocumentType.CreditMemo).Select(p => p.ToMetaDocument()))
+            foreach (MetaCreditMemo doc in queue.Where(p => p.DocumentType == EdiDocumentType.CreditMemo))
             {
                 yield return doc;
             }
