@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Configuration;
 using System.Net.Sockets;
@@ -42,6 +43,22 @@ namespace Backend.Tests
             }) { IsBackground = true }.Start();
         }
 
+        /// <summary>
+        /// The mails in the pickup folder whose text holds the marker, waiting up to five seconds
+        /// for the expected count.
+        /// </summary>
+        public static string[] Mails(string marker, int expected)
+        {
+            string[] found = new string[0];
+            for (int i = 0; i < 50 && found.Length < expected; i++)
+            {
+                if (i > 0)
+                    Thread.Sleep(100);
+                found = Directory.GetFiles(PickupFolder, "*.eml").Select(File.ReadAllText).Where(m => m.Contains(marker)).ToArray();
+            }
+            return found;
+        }
+
         private static void Converse(NetworkStream stream)
         {
             var reader = new StreamReader(stream, Encoding.ASCII);
@@ -56,7 +73,7 @@ namespace Backend.Tests
                     writer.WriteLine("354 go ahead");
                     var mail = new StringBuilder();
                     while ((line = reader.ReadLine()) != null && line != ".")
-                        mail.AppendLine(line.StartsWith("..") ? line.Substring(1) : line);
+                        mail.Append(line.StartsWith("..") ? line.Substring(1) : line).Append("\r\n");
                     File.WriteAllText(Path.Combine(PickupFolder, Guid.NewGuid() + ".eml"), mail.ToString());
                     writer.WriteLine("250 queued");
                 }

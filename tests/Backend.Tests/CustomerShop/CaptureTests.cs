@@ -9,11 +9,6 @@ namespace Backend.Tests.CustomerShop
 {
     public class CaptureTests
     {
-        public CaptureTests()
-        {
-            Orders.UseAppConfig();
-        }
-
         [Theory]
         [InlineData(null, 1000, 100000)]   // not delivered by EW: the whole request
         [InlineData(true, 250, 25000)]     // EW delivered a quarter: a quarter of the request

@@ -12,11 +12,6 @@ namespace Backend.Tests.CustomerShop
 {
     public class ShopJobsTests
     {
-        public ShopJobsTests()
-        {
-            Orders.UseAppConfig();
-        }
-
         [Fact]
         public void AddLine_numbers_after_the_highest_line_and_stores_the_line_at_once()
         {
