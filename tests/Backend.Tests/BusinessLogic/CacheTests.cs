@@ -25,6 +25,7 @@ namespace Backend.Tests.BusinessLogic
             CacheFiles.InitCache(items: true);
             var rim = Item<RimDefinition>("R1", "Spider");
             typeof(RimDefinition).GetProperty("RimSize").SetValue(rim, 18);
+            typeof(ItemDefinition).GetProperty("NextDeliveryDate").SetValue(rim, DateTime.Today);
             CacheFiles.Write("itemcache", new Dictionary<string, ItemDefinition>
             {
                 { "R1", rim },
@@ -73,6 +74,31 @@ namespace Backend.Tests.BusinessLogic
             Assert.NotNull(new DebtorItemInfo { ItemID = "A1" }.AccessoryInfo);
             Assert.NotNull(new DebtorItemInfo { ItemID = "X1" }.RelatedInfo);
             Assert.Null(new DebtorItemInfo { ItemID = "unknown" }.ItemInfo);
+        }
+
+        [Fact]
+        public void Direct_delivery_options_give_the_best_price_and_delivery()
+        {
+            LoadItems();
+            Func<string, DebtorItemInfo> offer = itemId => new DebtorItemInfo
+            {
+                ItemID = itemId,
+                NetPrice = 100m,
+                DirectDeliveryOptions = new List<DirectDeliveryOption>
+                {
+                    new DirectDeliveryOption { Supplier = "A", NetPrice = 90m, DeliveryDate = DateTime.Today.AddDays(3) },
+                    new DirectDeliveryOption { Supplier = "B", NetPrice = 120m, DeliveryDate = DateTime.Today.AddDays(1) },
+                    new DirectDeliveryOption { Supplier = "C", NetPrice = 95m, DeliveryDate = DateTime.Today.AddDays(-1) },
+                }
+            };
+            var rimOnStockToday = offer("R1");
+            var tyreWithoutDate = offer("T1");
+
+            Assert.Equal(90m, rimOnStockToday.NetPriceBest);
+            Assert.Equal(DateTime.Today, rimOnStockToday.BestDelivery);
+            Assert.Equal(100m, rimOnStockToday.BestDeliveryPrice);
+            Assert.Equal(DateTime.Today.AddDays(1), tyreWithoutDate.BestDelivery);
+            Assert.Equal(120m, tyreWithoutDate.BestDeliveryPrice);
         }
 
         private class Probe : ICacheSaveable

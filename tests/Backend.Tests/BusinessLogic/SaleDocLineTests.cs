@@ -36,6 +36,15 @@ namespace Backend.Tests.BusinessLogic
         }
 
         [Fact]
+        public void Mounting_item_follows_the_rim_size_and_speed()
+        {
+            Assert.Equal("MON 1316", MountingManagement.GetMountingItemId(16, false));
+            Assert.Equal("MOX 1719", MountingManagement.GetMountingItemId(17, true));
+            Assert.Equal("MON 1719", MountingManagement.GetMountingItemId(19, false));
+            Assert.Equal("MOX 2024", MountingManagement.GetMountingItemId(20, true));
+        }
+
+        [Fact]
         public void Remnants_may_be_bought_in_fours_or_all_at_once()
         {
             Assert.True(ItemDefinition.AllowBuyRemnant(4, 10, true));
