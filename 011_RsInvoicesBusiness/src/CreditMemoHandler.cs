@@ -77,7 +77,7 @@ namespace RsInvoices.Business
                     handler.ProcessFile(new ArchiveHandler.DocBase
                     {
                         DocNo = referenceNo,
-                        DocumentType = orderBased ? ArchiveHandler.FileDocTypes.Order : ArchiveHandler.FileDocTypes.Invoice,
+                        DocumentType = orderBased ? ArchiveHandler.FileDocTypes.PurchOrder : ArchiveHandler.FileDocTypes.PurchInvoice,
                         ContentBytes = Encoding.Default.GetBytes(csvFile),
                         Filename = $"RS_{_creditMemoFile.DocumentNo}_{currentNav}.csv",
                         Id = navDoc.DocGuid

@@ -88,7 +88,7 @@ namespace RsInvoices.Business
                         .ProcessFile(new ArchiveHandler.DocBase
                         {
                             DocNo = navDocNo,
-                            DocumentType = isPurch ? ArchiveHandler.FileDocTypes.PurchOrder : ArchiveHandler.FileDocTypes.PostedPurchInv,
+                            DocumentType = isPurch ? ArchiveHandler.FileDocTypes.PurchOrder : ArchiveHandler.FileDocTypes.PurchInvoice,
                             ContentBytes = Encoding.Default.GetBytes(text),
                             Filename = $"RS_{_invoiceFile.DocumentNo}_{i}.csv",
                             Id = firstNavLine.DocGuid
