@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using RsInvoices.Business;
+using Xunit;
+
+namespace Backend.Tests.RsInvoices
+{
+    public class DocHandlerTests
+    {
+        private class ErrorRouter : DocHandler
+        {
+            public ErrorRouter(DocHandlerSettings settings) : base(settings)
+            {
+            }
+
+            public void Route(List<InvoiceLineValidationError> errors) => HandleErrors(3, errors);
+        }
+
+        private static InvoiceLine CsvLine(string reference) =>
+            RsFile.Parse($"AR;1001;15.03.2020;1;5452000123;Daek;4;450,00;1800,00;STK;1800,00;{reference}").InvoiceLines[0];
+
+        [Fact]
+        public void Handlers_take_only_their_own_document_type()
+        {
+            var invoice = RsFile.Parse("AR;1001;15.03.2020;1;5452000123;Daek;4;450,00;1800,00;STK;1800,00;PO-1");
+            var creditMemo = RsFile.Parse("GU;2001;16.03.2020;1;5452000123;Daek;1;450,00;450,00;STK;450,00;PO-1");
+
+            Assert.Throws<ArgumentException>(() => new InvoiceHandler(creditMemo, RsFile.Settings));
+            Assert.Throws<ArgumentException>(() => new CreditMemoHandler(invoice, RsFile.Settings));
+        }
+
+        [Fact]
+        public void Processing_looks_up_the_orders_in_nav_first()
+        {
+            var invoice = RsFile.Parse("AR;1001;15.03.2020;1;5452000123;Daek;4;450,00;1800,00;STK;1800,00;PO-1");
+            var creditMemo = RsFile.Parse("GU;2001;16.03.2020;1;5452000123;Daek;1;450,00;450,00;STK;450,00;PO-1");
+
+            Assert.Throws<SqlException>(() => new InvoiceHandler(invoice, RsFile.Settings).Process());
+            Assert.Throws<SqlException>(() => new CreditMemoHandler(creditMemo, RsFile.Settings).Process());
+        }
+
+        private static DocHandlerSettings MailTo(SmtpSink sink) => new DocHandlerSettings
+        {
+            SenderMail = RsFile.Settings.SenderMail,
+            SenderName = RsFile.Settings.SenderName,
+            ErrorRecipientMail = RsFile.Settings.ErrorRecipientMail,
+            ErrorRecipientName = RsFile.Settings.ErrorRecipientName,
+            SmtpServer = "127.0.0.1",
+            SmtpPort = sink.Port
+        };
+
+        [Fact]
+        public void Errors_without_an_order_line_are_mailed_one_mail_per_reference()
+        {
+            using (var sink = new SmtpSink())
+            {
+                new ErrorRouter(MailTo(sink)).Route(new List<InvoiceLineValidationError>
+                {
+                    new InvoiceLineValidationError("PO-1", "1001", null, null, "Cannot find Nav invoice from identitifier PO-1"),
+                    new InvoiceLineValidationError("PO-2", "1001", CsvLine("PO-2"), "No matching line found on Nav purchorder PO-2"),
+                    new InvoiceLineValidationError("PO-2", "1001", CsvLine("PO-2"), "No mounting-line found on Nav purchorder PO-2")
+                });
+
+                Assert.Equal(2, sink.Mails.Count);
+                Assert.All(sink.Mails, p => Assert.Contains("purchase@localhost", p));
+            }
+        }
+
+        [Fact]
+        public void Errors_with_an_order_line_become_remarks_in_nav()
+        {
+            var navLine = new NavInvoiceLine { Reference = "PO-1", OrderNo = "PO-1", ItemId = "5452000123", Qty = 2, LinePriceTotal = 900 };
+            using (var sink = new SmtpSink())
+            {
+                Assert.Throws<SqlException>(() => new ErrorRouter(MailTo(sink)).Route(new List<InvoiceLineValidationError>
+                {
+                    new InvoiceLineValidationError("PO-1", "1001", CsvLine("PO-1"), navLine, "Hverken beløb eller antal passer")
+                }));
+                Assert.Empty(sink.Mails);
+            }
+        }
+    }
+}
