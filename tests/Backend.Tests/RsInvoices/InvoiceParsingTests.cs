@@ -53,7 +53,7 @@ namespace Backend.Tests.RsInvoices
             // The document total stands on every line and counts once.
             Assert.Equal(2302m, invoice.DocumentAmount);
             var lines = invoice.InvoiceLines;
-            Assert.Equal(new[] { LineTypes.Item, LineTypes.Multipack, LineTypes.Text }, lines.Select(p => p.LineType));
+            Assert.Equal(new[] { LineTypes.Item, LineTypes.Multipack, LineTypes.Text }, lines.Select(p => p.LineType).ToArray());
             Assert.Equal(new[] { true, false, false }, lines.Select(p => p.IsMounting));
             Assert.Equal(125.50m, lines[0].PricePerQty);
             Assert.Equal(4m, lines[0].Qty);
