@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
 using RsInvoices.Business;
 using Xunit;
 
@@ -26,8 +28,8 @@ namespace Backend.Tests.RsInvoices
             var invoice = RsFile.Parse("AR;1001;15.03.2020;1;5452000123;Daek;4;450,00;1800,00;STK;1800,00;PO-1");
             var creditMemo = RsFile.Parse("GU;2001;16.03.2020;1;5452000123;Daek;1;450,00;450,00;STK;450,00;PO-1");
 
-            Assert.Throws<ArgumentException>(() => new InvoiceHandler(creditMemo, RsFile.Settings));
-            Assert.Throws<ArgumentException>(() => new CreditMemoHandler(invoice, RsFile.Settings));
+            Assert.Throws<ArgumentException>(() => new InvoiceHandler(creditMemo, RsFile.Settings()));
+            Assert.Throws<ArgumentException>(() => new CreditMemoHandler(invoice, RsFile.Settings()));
         }
 
         [Fact]
@@ -36,49 +38,39 @@ namespace Backend.Tests.RsInvoices
             var invoice = RsFile.Parse("AR;1001;15.03.2020;1;5452000123;Daek;4;450,00;1800,00;STK;1800,00;PO-1");
             var creditMemo = RsFile.Parse("GU;2001;16.03.2020;1;5452000123;Daek;1;450,00;450,00;STK;450,00;PO-1");
 
-            Assert.Throws<SqlException>(() => new InvoiceHandler(invoice, RsFile.Settings).Process());
-            Assert.Throws<SqlException>(() => new CreditMemoHandler(creditMemo, RsFile.Settings).Process());
+            Assert.Throws<SqlException>(() => new InvoiceHandler(invoice, RsFile.Settings()).Process());
+            Assert.Throws<SqlException>(() => new CreditMemoHandler(creditMemo, RsFile.Settings()).Process());
         }
 
-        private static DocHandlerSettings MailTo(SmtpSink sink) => new DocHandlerSettings
-        {
-            SenderMail = RsFile.Settings.SenderMail,
-            SenderName = RsFile.Settings.SenderName,
-            ErrorRecipientMail = RsFile.Settings.ErrorRecipientMail,
-            ErrorRecipientName = RsFile.Settings.ErrorRecipientName,
-            SmtpServer = "127.0.0.1",
-            SmtpPort = sink.Port
-        };
+        private static int MailsTo(string recipient) =>
+            Directory.GetFiles(SmtpSink.PickupFolder, "*.eml").Count(p => File.ReadAllText(p).Contains(recipient));
 
         [Fact]
         public void Errors_without_an_order_line_are_mailed_one_mail_per_reference()
         {
-            using (var sink = new SmtpSink())
-            {
-                new ErrorRouter(MailTo(sink)).Route(new List<InvoiceLineValidationError>
-                {
-                    new InvoiceLineValidationError("PO-1", "1001", null, null, "Cannot find Nav invoice from identitifier PO-1"),
-                    new InvoiceLineValidationError("PO-2", "1001", CsvLine("PO-2"), "No matching line found on Nav purchorder PO-2"),
-                    new InvoiceLineValidationError("PO-2", "1001", CsvLine("PO-2"), "No mounting-line found on Nav purchorder PO-2")
-                });
+            var recipient = $"purchase-{Guid.NewGuid():N}@localhost";
 
-                Assert.Equal(2, sink.Mails.Count);
-                Assert.All(sink.Mails, p => Assert.Contains("purchase@localhost", p));
-            }
+            new ErrorRouter(RsFile.Settings(recipient)).Route(new List<InvoiceLineValidationError>
+            {
+                new InvoiceLineValidationError("PO-1", "1001", null, null, "Cannot find Nav invoice from identitifier PO-1"),
+                new InvoiceLineValidationError("PO-2", "1001", CsvLine("PO-2"), "No matching line found on Nav purchorder PO-2"),
+                new InvoiceLineValidationError("PO-2", "1001", CsvLine("PO-2"), "No mounting-line found on Nav purchorder PO-2")
+            });
+
+            Assert.Equal(2, MailsTo(recipient));
         }
 
         [Fact]
         public void Errors_with_an_order_line_become_remarks_in_nav()
         {
+            var recipient = $"purchase-{Guid.NewGuid():N}@localhost";
             var navLine = new NavInvoiceLine { Reference = "PO-1", OrderNo = "PO-1", ItemId = "5452000123", Qty = 2, LinePriceTotal = 900 };
-            using (var sink = new SmtpSink())
+
+            Assert.Throws<SqlException>(() => new ErrorRouter(RsFile.Settings(recipient)).Route(new List<InvoiceLineValidationError>
             {
-                Assert.Throws<SqlException>(() => new ErrorRouter(MailTo(sink)).Route(new List<InvoiceLineValidationError>
-                {
-                    new InvoiceLineValidationError("PO-1", "1001", CsvLine("PO-1"), navLine, "Hverken beløb eller antal passer")
-                }));
-                Assert.Empty(sink.Mails);
-            }
+                new InvoiceLineValidationError("PO-1", "1001", CsvLine("PO-1"), navLine, "Hverken beløb eller antal passer")
+            }));
+            Assert.Equal(0, MailsTo(recipient));
         }
     }
 }

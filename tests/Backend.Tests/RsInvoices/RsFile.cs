@@ -1,7 +1,8 @@
 using System;
-using System.Collections.Generic;
+using System.Configuration;
 using System.Globalization;
 using System.Linq;
+using System.Net.Configuration;
 using RsInvoices.Business;
 
 namespace Backend.Tests.RsInvoices
@@ -31,14 +32,21 @@ namespace Backend.Tests.RsInvoices
             return InDanish(() => new Invoice(records.Select(p => p.Split(';')).ToList()));
         }
 
-        public static readonly DocHandlerSettings Settings = new DocHandlerSettings
+        /// <summary>
+        /// Mail goes to App.config's SMTP host and port, where the tests' SmtpSink listens.
+        /// </summary>
+        public static DocHandlerSettings Settings(string errorRecipient = "purchase@localhost")
         {
-            SenderMail = "rsimport@localhost",
-            SenderName = "RS import",
-            ErrorRecipientMail = "purchase@localhost",
-            ErrorRecipientName = "Purchase",
-            SmtpServer = "127.0.0.1",
-            SmtpPort = 25
-        };
+            var smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            return new DocHandlerSettings
+            {
+                SenderMail = "rsimport@localhost",
+                SenderName = "RS import",
+                ErrorRecipientMail = errorRecipient,
+                ErrorRecipientName = "Purchase",
+                SmtpServer = smtp.Network.Host,
+                SmtpPort = smtp.Network.Port
+            };
+        }
     }
 }
