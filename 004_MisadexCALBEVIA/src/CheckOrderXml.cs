@@ -9,6 +9,7 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Text.RegularExpressions;
 using Misadex.CALBEVIA.Data;
+using OrderType = Misadex.OIOUBL.OrderType;
 
 namespace Misadex.CALBEVIA
 {

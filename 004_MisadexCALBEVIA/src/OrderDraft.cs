@@ -6,6 +6,7 @@ using Misadex.CALBEVIA.Data;
 using Misadex.OIOUBL;
 using OrderType = Misadex.OIOUBL.OrderType;
 using Misadex.CALBEVIA.NavCALBEVIA;
+using Navision;
 
 namespace Misadex.CALBEVIA
 {

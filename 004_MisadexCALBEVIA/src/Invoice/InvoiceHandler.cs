@@ -29,7 +29,16 @@ namespace Misadex.CALBEVIA.Invoice
     {
         public InvoiceType GenerateInvoice(MetaInvoice metaInvoice)
         {
-            // Passes the MetaInvoice through unchanged, with the fixed flag set to true.
+            // Hands the party settings on to the fields that the OIOUBL invoice reads, then passes the
+            // MetaInvoice through unchanged, with the fixed flag set to true.
+            EdiDocument.PartyIdEan = InvoiceConfig.PartyIdEan;
+            EdiDocument.EndpointEan = InvoiceConfig.EndpointEan;
+            EdiDocument.CustomerCvr = InvoiceConfig.CustomerCvr;
+            EdiDocument.CustomerName = InvoiceConfig.CustomerName;
+            EdiDocument.CustomerStreet = InvoiceConfig.CustomerStreet;
+            EdiDocument.CustomerBuildingNo = InvoiceConfig.CustomerBuildingNo;
+            EdiDocument.CustomerZip = InvoiceConfig.CustomerZip;
+            EdiDocument.CustomerCity = InvoiceConfig.CustomerCity;
             return Misadex.OIOUBL.InvoiceHandler.GenerateOIOUBLInvoice(metaInvoice, true);
         }
     }

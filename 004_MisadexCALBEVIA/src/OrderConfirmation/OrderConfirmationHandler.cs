@@ -29,7 +29,7 @@ namespace Misadex.CALBEVIA.OrderConfirmation
             // upload file even for the same order number.
             var guid = Guid.NewGuid();
 
-            var order = SalesOrderHead.LoadOrder(Bilagstyper.Ordre, orderNo);
+            var order = SalesOrderHead.LoadOrder(Bilagstyper.Order, orderNo);
 
             var xml = generateOrderConfirmation(order);
             var itemXml = xml.SerializeWithNs(Encoding.UTF8);

@@ -11,7 +11,7 @@ namespace Misadex.CALBEVIA.OrderStatus
     {
         public bool SendOrderStatus(string orderNo, bool carrierChanged, bool deliveryDateChanged, string message)
         {
-            SalesOrderHead order = SalesOrderHead.LoadOrder(Bilagstyper.Ordre, orderNo);
+            SalesOrderHead order = SalesOrderHead.LoadOrder(Bilagstyper.Order, orderNo);
             var orderStatus = generateOrderStatus(order, carrierChanged, deliveryDateChanged, message);
             string xml = orderStatus.SerializeWithNs(Encoding.UTF8);                 
             string filename = generateFileName(orderNo, (order.GUID ?? Guid.Empty) == Guid.Empty ? Guid.NewGuid() : order.GUID ?? Guid.NewGuid());

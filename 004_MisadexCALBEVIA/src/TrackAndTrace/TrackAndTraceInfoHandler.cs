@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.Security;
 using Misadex.CALBEVIA.Data;
+using Navision;
 
 namespace Misadex.CALBEVIA.TrackAndTrace
 {
