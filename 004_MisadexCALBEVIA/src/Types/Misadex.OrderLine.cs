@@ -54,6 +54,9 @@ namespace Misadex.CALBEVIA
             }
         }
 
+        /// <summary>
+        /// The serializer writes StockType only while it has a value.
+        /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool StockTypeSpecified
         {
@@ -185,6 +188,9 @@ namespace Misadex.CALBEVIA
             }
         }
 
+        /// <summary>
+        /// The serializer writes StockType only while it has a value.
+        /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool StockTypeSpecified
         {
