@@ -64,14 +64,13 @@ namespace Misadex.OIOUBL
 		{
             var queue = EdiDocument.GetQueue();
 			
-			// The cast in the foreach relies on every queued item typed Invoice being a
-			// MetaInvoice; any other runtime type throws InvalidCastException while enumerating.
-			foreach (MetaInvoice doc in queue.Where(p => p.DocumentType == EdiDocumentType.Invoice))
+			// Each queued row becomes the MetaInvoice or MetaCreditMemo of its document type.
+			foreach (MetaInvoice doc in queue.Where(p => p.DocumentType == EdiDocumentType.Invoice).Select(p => p.ToMetaDocument()))
 			{
                 yield return doc;
 			}
 
-            foreach (MetaCreditMemo doc in queue.Where(p => p.DocumentType == EdiDocumentType.CreditMemo))
+            foreach (MetaCreditMemo doc in queue.Where(p => p.DocumentType == EdiDocumentType.CreditMemo).Select(p => p.ToMetaDocument()))
             {
                 yield return doc;
             }

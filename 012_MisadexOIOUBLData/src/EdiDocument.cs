@@ -136,9 +136,8 @@ namespace Misadex.OIOUBL.Data
             using (var dc = new NaviDataContext())
             {
                 // ToList() reads every row while the context is still open; a lazy result would
-                // fail once the using block disposes it. Each row becomes its MetaInvoice or
-                // MetaCreditMemo, which is what the queue's readers cast it to.
-                return dc.ExecuteQuery<EdiDocument>("EXEC [Misadex_EDI_GetQueue]").Select(p => (EdiDocument)p.ToMetaDocument()).ToList();
+                // fail once the using block disposes it.
+                return dc.ExecuteQuery<EdiDocument>("EXEC [Misadex_EDI_GetQueue]").ToList();
             }
         }
         /// <summary>
