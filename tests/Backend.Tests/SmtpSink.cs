@@ -24,7 +24,15 @@ namespace Backend.Tests
             PickupFolder = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation;
             Directory.CreateDirectory(PickupFolder);
             var listener = new TcpListener(IPAddress.Parse(smtp.Network.Host), smtp.Network.Port);
-            listener.Start();
+            try
+            {
+                listener.Start();
+            }
+            catch (SocketException)
+            {
+                // Another test run's sink holds the port and writes into the same folder.
+                return;
+            }
             new Thread(() =>
             {
                 while (true)

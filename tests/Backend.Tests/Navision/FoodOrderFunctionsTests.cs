@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.IO;
 using Navision;
 using Xunit;
 
@@ -12,8 +11,6 @@ namespace Backend.Tests.Navision
         [Fact]
         public void Without_the_database_the_lunch_jobs_report_failure_and_send_no_mail()
         {
-            Directory.CreateDirectory("/tmp/backend-mail");
-            int mails = Directory.GetFiles("/tmp/backend-mail").Length;
             using (var food = new FoodOrderFunctions())
             {
                 // The menu falls back to "unknown".
@@ -23,7 +20,7 @@ namespace Backend.Tests.Navision
                 // The reminders have no catch of their own.
                 Assert.Throws<SqlException>(() => food.SendNotifications());
             }
-            Assert.Equal(mails, Directory.GetFiles("/tmp/backend-mail").Length);
+            Assert.Empty(SmtpSink.Mails("adbestillinger", 0));
         }
     }
 }
