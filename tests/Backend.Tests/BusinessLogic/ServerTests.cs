@@ -14,6 +14,12 @@ namespace Backend.Tests.BusinessLogic
     public class ServerTests
     {
         [Fact]
+        public void Product_lists_query_the_configured_server()
+        {
+            Assert.Throws<SqlException>(() => RimDefinition.GetRims("10000", 18, null, null, null, null, null, null, null, null, null, null, false));
+        }
+
+        [Fact]
         public void Archive_handler_reads_its_folder_from_the_configured_server()
         {
             Assert.Throws<SqlException>(() => new ArchiveHandler());
