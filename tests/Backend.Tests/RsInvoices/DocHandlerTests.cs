@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Backend.Tests.RsInvoices
 {
+    [Collection("Mail")]
     public class DocHandlerTests
     {
         private class ErrorRouter : DocHandler
