@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -35,9 +34,11 @@ namespace Backend.Tests.Oioubl
             return new FileInfo(path);
         }
 
-        private static MailSink Sink()
+        /// <summary>The one mail holding <paramref name="text"/> that the test sink has written since <paramref name="before"/>.</summary>
+        private static string NewMail(string[] before, string text)
         {
-            return new MailSink(int.Parse(ConfigurationManager.AppSettings["errorMailServerPort"]));
+            return Directory.GetFiles(SmtpSink.PickupFolder).Except(before).Select(File.ReadAllText)
+                .Single(mail => mail.Contains(text));
         }
 
         [Fact]
@@ -52,34 +53,29 @@ namespace Backend.Tests.Oioubl
         public void Response_to_an_unknown_document_type_is_mailed_with_the_file_attached()
         {
             var file = ResponseFile("ORDER", "BusinessAccept");
-            ApplicationResponseType response;
-            string mail;
-            using (var sink = Sink())
-            {
-                response = ApplicationResponseHandler.ParseApplicationResponse(file);
-                mail = sink.Mails.Single();
-            }
+            var before = Directory.GetFiles(SmtpSink.PickupFolder);
+
+            var response = ApplicationResponseHandler.ParseApplicationResponse(file);
 
             Assert.Equal(new DateTime(2026, 3, 4), response.IssueDate.Value);
             Assert.Equal("104711", response.DocumentResponse.Single().DocumentReference.ID.Value);
+            var mail = NewMail(before, "name=" + file.Name);
             Assert.Contains("Subject: OIOUBL fejl: Fejl under validering af OIOUBL", mail);
             Assert.Contains("Ukendt dokumenttype ORDER", mail);
-            Assert.Contains("name=" + file.Name, mail);
         }
 
         [Fact]
         public void Notice_mail_is_sent_as_html_when_enabled()
         {
-            string mail;
-            using (var sink = Sink())
-            {
-                ApplicationResponseHandler.SendNoticeMail("Faktura sendt", "104711", "til 5790000000000");
-                mail = sink.Mails.Single();
-            }
+            var before = Directory.GetFiles(SmtpSink.PickupFolder);
+            var message = "til " + Guid.NewGuid();
 
+            ApplicationResponseHandler.SendNoticeMail("Faktura sendt", "104711", message);
+
+            var mail = NewMail(before, message);
             Assert.Contains("Subject: OIOUBL: Faktura sendt", mail);
             Assert.Contains("text/html", mail);
-            Assert.Contains("<b>104711</b><br/><br/>til 5790000000000", mail);
+            Assert.Contains("<b>104711</b><br/><br/>" + message, mail);
         }
     }
 }
