@@ -19,7 +19,12 @@ namespace Backend.Tests.Misadex
                 listener.Client.ReceiveTimeout = 5000;
                 SyslogSender.Error("stock cache miss");
                 var from = new IPEndPoint(IPAddress.Any, 0);
-                string packet = Encoding.UTF8.GetString(listener.Receive(ref from));
+                string packet;
+                do
+                {
+                    // Other tests may log at the same time.
+                    packet = Encoding.UTF8.GetString(listener.Receive(ref from));
+                } while (!packet.Contains("stock cache miss"));
                 Assert.StartsWith("<11>", packet); // facility user (1) * 8 + error (3)
                 Assert.EndsWith(": stock cache miss", packet);
             }
