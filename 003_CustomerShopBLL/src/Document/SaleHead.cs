@@ -296,20 +296,7 @@ namespace CustomerShop.BLL.Document
                     dbitem.ShipToDealer = ShipToDealer;
                     dbitem.ShipToAddressIsSameAsSellToAddress = ShipToAddressIsSameAsSellToAddress;
 
-                    dbitem.Email = EndCustomer.EmailAddress;
-                    dbitem.Phone = EndCustomer.Phone;
-                    dbitem.Zipcode = EndCustomer.ZipCode;
-                    dbitem.City = EndCustomer.City;
-                    dbitem.Address = EndCustomer.Address;
-                    dbitem.Name = EndCustomer.Name;
-                    dbitem.Attention = EndCustomer.Attention;
-
-                    dbitem.DeliveryName = EndCustomer.DeliveryName;
-                    dbitem.DeliveryAttention = EndCustomer.DeliveryAttention;
-                    dbitem.DeliveryAddress = EndCustomer.DeliveryAddress;
-                    dbitem.DeliveryAddress2 = EndCustomer.DeliveryAddress2;
-                    dbitem.DeliveryZipcode = EndCustomer.DeliveryZipCode;
-                    dbitem.DeliveryCity = EndCustomer.DeliveryCity;
+                    EndCustomer.WriteTo(dbitem);
 
                     db.SubmitChanges();
                 }

@@ -13,6 +13,27 @@ namespace CustomerShop.BLL.Master
         internal Guid OrderId { get; set; }
 
         /// <summary>
+        /// Writes the contact and delivery fields to their columns of the order row.
+        /// </summary>
+        internal void WriteTo(Order dbitem)
+        {
+            dbitem.Email = EmailAddress;
+            dbitem.Phone = Phone;
+            dbitem.Zipcode = ZipCode;
+            dbitem.City = City;
+            dbitem.Address = Address;
+            dbitem.Name = Name;
+            dbitem.Attention = Attention;
+
+            dbitem.DeliveryName = DeliveryName;
+            dbitem.DeliveryAttention = DeliveryAttention;
+            dbitem.DeliveryAddress = DeliveryAddress;
+            dbitem.DeliveryAddress2 = DeliveryAddress2;
+            dbitem.DeliveryZipcode = DeliveryZipCode;
+            dbitem.DeliveryCity = DeliveryCity;
+        }
+
+        /// <summary>
         /// Writes the contact and delivery fields to their columns of cs.Orders. Like SaleHead.Save,
         /// it requires an existing order, because Single throws when no row matches.
         /// </summary>
@@ -22,20 +43,7 @@ namespace CustomerShop.BLL.Master
             {
                 Order dbitem = db.Orders.Single(x => x.OrderId == OrderId);
 
-                dbitem.Email = EmailAddress;
-                dbitem.Phone = Phone;
-                dbitem.Zipcode = ZipCode;
-                dbitem.City = City;
-                dbitem.Address = Address;
-                dbitem.Name = Name;
-                dbitem.Attention = Attention;
-
-                dbitem.DeliveryName = DeliveryName;
-                dbitem.DeliveryAttention = DeliveryAttention;
-                dbitem.DeliveryAddress = DeliveryAddress;
-                dbitem.DeliveryAddress2 = DeliveryAddress2;
-                dbitem.DeliveryZipcode = DeliveryZipCode;
-                dbitem.DeliveryCity = DeliveryCity;
+                WriteTo(dbitem);
 
                 db.SubmitChanges();
                 DbItem = dbitem;

@@ -1,14 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Configuration;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
-using System.Threading;
 using CustomerShop.BLL.Document;
 using CustomerShop.BLL.PaymentHandling;
 
