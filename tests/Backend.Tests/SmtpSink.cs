@@ -7,9 +7,19 @@ using System.Net.Configuration;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using Xunit;
 
 namespace Backend.Tests
 {
+    /// <summary>
+    /// Tests that send mail; some of them also reach a database through SqlServerSink, so they
+    /// run alone too.
+    /// </summary>
+    [CollectionDefinition("Mail", DisableParallelization = true)]
+    public class MailCollection
+    {
+    }
+
     /// <summary>
     /// A minimal SMTP server on mailSettings' network host and port that writes every mail it
     /// receives as an .eml file into the pickup folder.

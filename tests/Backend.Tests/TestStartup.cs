@@ -15,7 +15,8 @@ namespace Backend.Tests
     /// (the test host), so the parts' generated Settings classes would keep their built-in servers;
     /// this hands them App.config's values, as .NET Framework does itself. Mono's SmtpClient also
     /// ignores the pickup folder and sends to mailSettings' network host: SmtpSink listens there and
-    /// writes each mail into the pickup folder.
+    /// writes each mail into the pickup folder. SqlServerSink counts the connections that reach the
+    /// SQL Server that App.config names.
     /// </summary>
     public class TestStartup : XunitTestFramework
     {
@@ -38,6 +39,7 @@ namespace Backend.Tests
                 }
             }
             SmtpSink.Start();
+            SqlServerSink.Start();
         }
 
         private static void ApplyConfiguration(Type type)

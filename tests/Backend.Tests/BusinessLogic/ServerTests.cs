@@ -16,13 +16,13 @@ namespace Backend.Tests.BusinessLogic
         [Fact]
         public void Product_lists_query_the_configured_server()
         {
-            Assert.Throws<SqlException>(() => RimDefinition.GetRims("10000", 18, null, null, null, null, null, null, null, null, null, null, false));
+            SqlServerSink.Reached(() => RimDefinition.GetRims("10000", 18, null, null, null, null, null, null, null, null, null, null, false));
         }
 
         [Fact]
         public void Archive_handler_reads_its_folder_from_the_configured_server()
         {
-            Assert.Throws<SqlException>(() => new ArchiveHandler());
+            SqlServerSink.Reached(() => new ArchiveHandler());
         }
 
         [Fact]
@@ -30,7 +30,7 @@ namespace Backend.Tests.BusinessLogic
         {
             var parser = new CatalogueParser(ConfigurationManager.ConnectionStrings["Navision.Properties.Settings.LanmenexConnectionString"].ConnectionString);
 
-            var ex = Assert.Throws<SqlException>(() => parser.Reparse());
+            var ex = SqlServerSink.Reached(() => parser.Reparse());
 
             Assert.Same(ex, parser.LastError);
         }

@@ -1,19 +1,17 @@
 using System;
-using System.Data.SqlClient;
 using System.IO;
 using Misadex.CALBEVIA.Data;
 using Xunit;
 
 namespace Backend.Tests.CalbeviaData
 {
+    [Collection("Database")]
     public class CalbeviaDataTests
     {
         [Fact]
         public void Ftp_settings_lookup_goes_to_the_configured_server()
         {
-            using (var context = new NaviDataContext())
-                Assert.Equal("127.0.0.1", context.Connection.DataSource);
-            Assert.Throws<SqlException>(() => FtpInfo.LoadFtpInfoForDebtor("10000"));
+            SqlServerSink.Reached(() => FtpInfo.LoadFtpInfoForDebtor("10000"));
         }
 
         [Fact]

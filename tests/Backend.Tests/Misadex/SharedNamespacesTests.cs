@@ -44,6 +44,9 @@ namespace Backend.Tests.Misadex
             fail = true;
             Thread.Sleep(1100);
             Assert.Equal(2, cache.Value);
+            // A second failed period still has the last good value.
+            Thread.Sleep(1100);
+            Assert.Equal(2, cache.Value);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Misadex.Cache
         private Lazy<T> _previous;
         private DateTime _expires;
 
-        /// <param name="keepValueOnError">When a reload fails, the value loaded before it is
+        /// <param name="keepValueOnError">When a reload fails, the last value that loaded is
         /// returned instead of the error.</param>
         public SmartCache(int seconds, Func<T> load, LazyThreadSafetyMode mode, bool keepValueOnError)
         {
@@ -33,7 +33,8 @@ namespace Misadex.Cache
             {
                 if (_current == null || DateTime.UtcNow >= _expires)
                 {
-                    _previous = _current;
+                    if (_current != null && _current.IsValueCreated)
+                        _previous = _current;
                     _current = new Lazy<T>(_load, _mode);
                     _expires = DateTime.UtcNow.AddSeconds(_seconds);
                 }
