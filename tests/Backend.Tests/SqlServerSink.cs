@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data.SqlClient;
 using System.Net;
 using System.Net.Sockets;
@@ -24,12 +23,14 @@ namespace Backend.Tests
     /// </summary>
     public static class SqlServerSink
     {
+        /// <summary>The port of App.config's Data Source 127.0.0.1,51433.</summary>
+        public const int Port = 51433;
+
         private static int _connections;
 
         public static void Start()
         {
-            var server = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["Navision.Properties.Settings.LanmenexConnectionString"].ConnectionString).DataSource.Split(',');
-            var listener = new TcpListener(IPAddress.Parse(server[0]), int.Parse(server[1]));
+            var listener = new TcpListener(IPAddress.Loopback, Port);
             listener.Start();
             new Thread(() =>
             {
