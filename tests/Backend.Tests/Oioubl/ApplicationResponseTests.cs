@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using Misadex.OIOUBL;
@@ -7,6 +6,7 @@ using Xunit;
 
 namespace Backend.Tests.Oioubl
 {
+    [Collection("Mail")]
     public class ApplicationResponseTests
     {
         private static FileInfo ResponseFile(string documentTypeCode, string responseCode)
@@ -45,8 +45,8 @@ namespace Backend.Tests.Oioubl
         public void Response_to_an_invoice_is_applied_to_the_document_in_the_database()
         {
             // The type code matches without regard to case; the document is then looked up.
-            Assert.Throws<SqlException>(() => ApplicationResponseHandler.ParseApplicationResponse(ResponseFile("Invoice", "BusinessAccept")));
-            Assert.Throws<SqlException>(() => ApplicationResponseHandler.ParseApplicationResponse(ResponseFile("PIC", "BusinessReject")));
+            SqlServerSink.Reached(() => ApplicationResponseHandler.ParseApplicationResponse(ResponseFile("Invoice", "BusinessAccept")));
+            SqlServerSink.Reached(() => ApplicationResponseHandler.ParseApplicationResponse(ResponseFile("PIC", "BusinessReject")));
         }
 
         [Fact]

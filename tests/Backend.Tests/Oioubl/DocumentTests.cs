@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -10,16 +9,17 @@ using Xunit;
 
 namespace Backend.Tests.Oioubl
 {
+    [Collection("Database")]
     public class DocumentTests
     {
         [Fact]
         public void Generators_and_queue_read_their_rows_from_the_configured_server()
         {
-            Assert.Throws<SqlException>(() => InvoiceHandler.GenerateOIOUBLInvoice(new MetaInvoice { DocumentNo = "104711" }, false));
-            Assert.Throws<SqlException>(() => CreditMemoHandler.GenerateOIOUBLInvoice(new MetaCreditMemo { DocumentNo = "204711" }, false));
+            SqlServerSink.Reached(() => InvoiceHandler.GenerateOIOUBLInvoice(new MetaInvoice { DocumentNo = "104711" }, false));
+            SqlServerSink.Reached(() => CreditMemoHandler.GenerateOIOUBLInvoice(new MetaCreditMemo { DocumentNo = "204711" }, false));
             // The queue is read only when it is enumerated.
             var queue = EdiDocumentHandler.GetDocumentsReadyToSend();
-            Assert.Throws<SqlException>(() => queue.ToList());
+            SqlServerSink.Reached(() => queue.ToList());
         }
 
         private static string Serialize<T>(T document)

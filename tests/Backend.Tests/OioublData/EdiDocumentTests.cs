@@ -1,11 +1,11 @@
 using System;
-using System.Data.SqlClient;
 using Misadex.CALBEVIA.Data;
 using Misadex.OIOUBL.Data;
 using Xunit;
 
 namespace Backend.Tests.OioublData
 {
+    [Collection("Database")]
     public class EdiDocumentTests
     {
         private static EdiDocument Document(EdiDocumentType type, EdiTypes ediType = EdiTypes.OIOUBL)
@@ -67,7 +67,7 @@ namespace Backend.Tests.OioublData
         [Fact]
         public void Queue_is_read_from_the_configured_server()
         {
-            Assert.Throws<SqlException>(() => EdiDocument.GetQueue());
+            SqlServerSink.Reached(() => EdiDocument.GetQueue());
         }
     }
 }
