@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Reflection;
 using System.Runtime.Serialization;
 using CustomerShop.BLL.PaymentHandling;
@@ -7,6 +6,7 @@ using Xunit;
 
 namespace Backend.Tests.CustomerShop
 {
+    [Collection("Database")]
     public class CaptureTests
     {
         [Theory]
@@ -47,7 +47,7 @@ namespace Backend.Tests.CustomerShop
             PaymentRequestRow row = Orders.Row(4711, "kunde@example.com", "Jens Hansen");
             using (var handler = new CaptureHandler(new[] { row }, "shop@example.com", "Shop", "", "", "", "", "", "", "", "", mailQueueRunIntervalMs: 10))
             {
-                Assert.Throws<SqlException>(() => handler.ProcessPayments());
+                SqlServerSink.Reached(() => handler.ProcessPayments());
             }
             Assert.Null(row.Captured);
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using CustomerShop.BLL;
 using CustomerShop.BLL.CMS;
@@ -10,15 +9,16 @@ using Xunit;
 
 namespace Backend.Tests.CustomerShop
 {
+    [Collection("Database")]
     public class ShopJobsTests
     {
         [Fact]
         public void AddLine_numbers_after_the_highest_line_and_stores_the_line_at_once()
         {
             var head = new SaleHead();
-            Assert.Throws<SqlException>(() => head.AddLine()); // the new line goes to the WebCache server
+            SqlServerSink.Reached(() => head.AddLine()); // the new line goes to the WebCache server
             head.SaleLines.Add(new SaleLine(head, 50000));
-            Assert.Throws<SqlException>(() => head.AddLine());
+            SqlServerSink.Reached(() => head.AddLine());
 
             Assert.Equal(new[] { 10000, 50000, 60000 }, head.SaleLines.Select(l => l.LineNo));
         }
@@ -39,18 +39,18 @@ namespace Backend.Tests.CustomerShop
         [Fact]
         public void Shop_queries_reach_the_WebCache_server_named_in_App_config()
         {
-            Assert.Throws<SqlException>(() => SaleHead.GetSaleHeads(42));
-            Assert.Throws<SqlException>(() => DebtorSetting.Load(42));
-            Assert.Throws<SqlException>(() => Page.LoadList(42));
-            Assert.Throws<SqlException>(() => PaymentRequestRepository.GetReadyForRequestEmail());
-            Assert.Throws<SqlException>(() => new PaymentInfo(Guid.NewGuid()));
+            SqlServerSink.Reached(() => SaleHead.GetSaleHeads(42));
+            SqlServerSink.Reached(() => DebtorSetting.Load(42));
+            SqlServerSink.Reached(() => Page.LoadList(42));
+            SqlServerSink.Reached(() => PaymentRequestRepository.GetReadyForRequestEmail());
+            SqlServerSink.Reached(() => new PaymentInfo(Guid.NewGuid()));
         }
 
         [Fact]
         public void Shop_settings_and_brands_reach_the_Lanmenex_server_named_in_App_config()
         {
-            Assert.Throws<SqlException>(() => global::CustomerShop.BLL.Master.CustomerShop.Load("10000001"));
-            Assert.Throws<SqlException>(() => Manufacturers.GetManufacturers("10000001"));
+            SqlServerSink.Reached(() => global::CustomerShop.BLL.Master.CustomerShop.Load("10000001"));
+            SqlServerSink.Reached(() => Manufacturers.GetManufacturers("10000001"));
         }
     }
 }
