@@ -1,10 +1,10 @@
 using System;
-using System.Data.SqlClient;
 using Misadex.CALBEVIA;
 using Xunit;
 
 namespace Backend.Tests.Calbevia
 {
+    [Collection("Database")]
     public class OrderDraftTests
     {
         // The schemas ship beside the assembly: OrderScheme.xsd and Types\*.xsd.
@@ -58,7 +58,7 @@ namespace Backend.Tests.Calbevia
         public void A_valid_order_passes_every_check_and_goes_on_to_the_item_lookup()
         {
             // Structure and schema pass and the order deserializes; the item lookup needs the database.
-            Assert.Throws<SqlException>(() => new OrderDraft("10042", "secret", ValidOrder, true, SchemaPath));
+            SqlServerSink.Reached(() => new OrderDraft("10042", "secret", ValidOrder, true, SchemaPath));
         }
 
         [Theory]
