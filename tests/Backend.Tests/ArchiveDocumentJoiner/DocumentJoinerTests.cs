@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using ArchiveDocumentJoiner;
@@ -9,6 +8,7 @@ using Xunit;
 
 namespace Backend.Tests.ArchiveDocumentJoiner
 {
+    [Collection("Database")]
     public class DocumentJoinerTests : IDisposable
     {
         private readonly DirectoryInfo _source;
@@ -102,7 +102,7 @@ namespace Backend.Tests.ArchiveDocumentJoiner
 
             // A new file is moved into its id's folder, then registered; here the database is not there.
             var fresh = Scan("555-b.pdf", "new scan");
-            Assert.Throws<SqlException>(() => joiner.Upload(fresh, doc));
+            SqlServerSink.Reached(() => joiner.Upload(fresh, doc));
             Assert.False(File.Exists(Path.Combine(_source.FullName, "555-b.pdf")));
             Assert.Equal("new scan", File.ReadAllText(ArchivePath(doc, "555-b.pdf")));
         }

@@ -1,10 +1,10 @@
 using System.Data.Linq;
-using System.Data.SqlClient;
 using Misadex.Correspondance;
 using Xunit;
 
 namespace Backend.Tests.Correspondance
 {
+    [Collection("Database")]
     public class CorrespondanceTests
     {
         private const string Body = "<html><body><p>Kære kunde,</p><p>Ordrebekræftelse på fælge og dæk: 4 × 1.234,50 kr. Æ Ø Å æ ø å.</p></body></html>";
@@ -30,7 +30,7 @@ namespace Backend.Tests.Correspondance
         [Fact]
         public void InsertNew_runs_as_far_as_the_database()
         {
-            Assert.Throws<SqlException>(() => CorrespondanceRow.InsertNew(1, "SO1000", "kunde@customer.example", Body));
+            SqlServerSink.Reached(() => CorrespondanceRow.InsertNew(1, "SO1000", "kunde@customer.example", Body));
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using Navision;
 using Navision.EmailJobs;
 using Navision.FreightPrices;
@@ -8,6 +7,7 @@ using Xunit;
 
 namespace Backend.Tests.Navision
 {
+    [Collection("Database")]
     public class JobsTests
     {
         [Fact]
@@ -17,14 +17,14 @@ namespace Backend.Tests.Navision
             for (int i = 0; i < 50; i++)
                 CustomerPriceGroupItem.AddNewRow(7, 1000 + i, 1, 12.5m, 0);
             // The next row first flushes the full queue to the web cache server.
-            Assert.Throws<SqlException>(() => CustomerPriceGroupItem.AddNewRow(7, 2000, 1, 12.5m, 0));
+            SqlServerSink.Reached(() => CustomerPriceGroupItem.AddNewRow(7, 2000, 1, 12.5m, 0));
         }
 
         [Fact]
         public void Order_control_looks_up_the_open_purchase_order_on_the_server()
         {
             var control = new OrderControl("K1000");
-            Assert.Throws<SqlException>(() => control.OrderId);
+            SqlServerSink.Reached(() => control.OrderId);
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using RsInvoices.Business;
@@ -39,8 +38,8 @@ namespace Backend.Tests.RsInvoices
             var invoice = RsFile.Parse("AR;1001;15.03.2020;1;5452000123;Daek;4;450,00;1800,00;STK;1800,00;PO-1");
             var creditMemo = RsFile.Parse("GU;2001;16.03.2020;1;5452000123;Daek;1;450,00;450,00;STK;450,00;PO-1");
 
-            Assert.Throws<SqlException>(() => new InvoiceHandler(invoice, RsFile.Settings()).Process());
-            Assert.Throws<SqlException>(() => new CreditMemoHandler(creditMemo, RsFile.Settings()).Process());
+            SqlServerSink.Reached(() => new InvoiceHandler(invoice, RsFile.Settings()).Process());
+            SqlServerSink.Reached(() => new CreditMemoHandler(creditMemo, RsFile.Settings()).Process());
         }
 
         private static int MailsTo(string recipient) =>
@@ -67,7 +66,7 @@ namespace Backend.Tests.RsInvoices
             var recipient = $"purchase-{Guid.NewGuid():N}@localhost";
             var navLine = new NavInvoiceLine { Reference = "PO-1", OrderNo = "PO-1", ItemId = "5452000123", Qty = 2, LinePriceTotal = 900 };
 
-            Assert.Throws<SqlException>(() => new ErrorRouter(RsFile.Settings(recipient)).Route(new List<InvoiceLineValidationError>
+            SqlServerSink.Reached(() => new ErrorRouter(RsFile.Settings(recipient)).Route(new List<InvoiceLineValidationError>
             {
                 new InvoiceLineValidationError("PO-1", "1001", CsvLine("PO-1"), navLine, "Hverken beløb eller antal passer")
             }));
