@@ -201,11 +201,15 @@ namespace CustomerShop.BLL.PaymentHandling
             // interval lets it finish its last pass.
             _shouldStop = true;
             Thread.Sleep(_threadInterval);
-            if (_queue.Count > 0)
+            // The thread may still be draining, so the count check and the drain take the same
+            // lock. Remaining mails are dispatched on the calling thread. Dispose does not wait for
+            // the sending tasks to finish.
+            lock (_queue)
             {
-                // Remaining mails are dispatched on the calling thread. Dispose does not wait for
-                // the sending tasks to finish.
-                processMailQueue();
+                if (_queue.Count > 0)
+                {
+                    processMailQueue();
+                }
             }
         }
     }
