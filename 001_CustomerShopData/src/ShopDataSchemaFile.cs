@@ -337,7 +337,7 @@ namespace CustomerShopData
             OnCreated();
         }
 
-        [Column(Storage = "_CreditcardPaymentId", DbType = "UniqueIdentifier NOT NULL")]
+        [Column(Storage = "_CreditcardPaymentId", DbType = "UniqueIdentifier NOT NULL", IsPrimaryKey = true)]
         public System.Guid CreditcardPaymentId
         {
             get
