@@ -326,7 +326,7 @@ namespace Misadex.BusinessLogic
                     {
                         // Parenthesised groups are removed again and again until no pair of
                         // brackets is left. EditionFull keeps the text exactly as it was assigned.
-                        while (value.Contains("(") && value.Contains(")"))
+                        while (Regex.IsMatch(value, @"\([^)]*\)"))
                             value = Regex.Replace(value, @"\([^)]*\)", "");
                         value = value.Trim();
                     }
@@ -390,9 +390,12 @@ namespace Misadex.BusinessLogic
 			
 			// Each rim item and floating-fixing flag has its own cache entry, kept for one hour
 			// from the moment it was filled. Both this dictionary and its timer dictionary are
-			// shared static state, written here without a lock.
-			if (cache.ContainsKey(RimItemID) && updateTimers[RimItemID].AddHours(1) > DateTime.Now)
-				return cache[RimItemID];
+			// shared static state, guarded here by a lock on the cache dictionary.
+			lock (cache)
+			{
+				if (cache.ContainsKey(RimItemID) && updateTimers[RimItemID].AddHours(1) > DateTime.Now)
+					return cache[RimItemID];
+			}
 
 			var cars = Navision.DataAccess.Web.Misadex_Web_CarList_Rim_Customer(RimItemID, AcceptFloatFixing);
             
@@ -400,7 +403,7 @@ namespace Misadex.BusinessLogic
 			// its CarID equals the CatalogueCombinationCarID of a row from the rim query. The sort
 			// is by brand, series, model, year interval and then original tyre size, so the order
 			// stays the same from one refresh to the next.
-			cache[RimItemID] = MemCache.AlloyCatalogue.Cache
+			var result = MemCache.AlloyCatalogue.Cache
 				.Where(c => c.CarEditionID > 0)
 				.Join(cars, c => c.CarID, r => r.CatalogueCombinationCarID, (c, r) => new CarDefinition(c.CarEditionID, c.CarID, c.Brand, c.Series, c.Model, c.YearBegin, c.YearEnd, c.Edition, c.OriginalTyreSize, c.StandardProgram, c.RimSizeMin, c.RimSizeMax, c.PCD, c.ET, c.Fitting, c.FittingSize, c.FittingTop, c.CenterBore, c.ApprovalNumber, c.RecommendedTyreSizes))
                 .OrderBy(x => x.Brand).ThenBy(x => x.Series).ThenBy(x => x.Model).ThenBy(x => x.YearInterval).ThenBy(x => x.OriginalTyreSize)
@@ -408,9 +411,13 @@ namespace Misadex.BusinessLogic
 
 			// The timestamp is written after the array, so the cache check above finds a timer for
 			// every cached key.
-			updateTimers[RimItemID] = DateTime.Now;
+			lock (cache)
+			{
+				cache[RimItemID] = result;
+				updateTimers[RimItemID] = DateTime.Now;
+			}
 
-			return cache[RimItemID];
+			return result;
         }
 
 		public List<DebtorItemInfo> GetRims(string debtor, int? rimSize, bool? floatFixing, int? priceFrom, int? priceTo, DateTime? deliveryBeforeDate, bool useStandardPrices)

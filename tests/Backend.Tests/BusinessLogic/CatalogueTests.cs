@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Misadex.BusinessLogic;
 using Xunit;
 
@@ -69,6 +70,15 @@ namespace Backend.Tests.BusinessLogic
             Assert.Equal(1, car.CarEditionID);
             Assert.Null(catalogue.GetCar("Audi", "A4", 2016, "A4 (B8)", "2.0 TDI (105kw)"));
             Assert.Equal("BMW", catalogue.GetCar(4).Brand);
+        }
+
+        [Fact]
+        public void Edition_with_a_closing_bracket_before_its_only_opening_one_is_kept()
+        {
+            var predecessor = new CarDefinition.CarEditionPredecessor();
+
+            Assert.True(Task.Run(() => predecessor.Edition = "2.0 TDI) (105kw").Wait(5000));
+            Assert.Equal("2.0 TDI) (105kw", predecessor.Edition);
         }
     }
 }
