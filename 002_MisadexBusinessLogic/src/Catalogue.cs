@@ -203,7 +203,7 @@ namespace Misadex.BusinessLogic
                 // every row with that edition name.
                 CarDefinition c = q.FirstOrDefault(x => x.Edition == edition);
                 if (c != null)
-                    ret.Add(new CarDefinition.CarEditionSpecs(c.CarEditionID, c.Edition, c.PCD, c.ET, c.Fitting, c.FittingSize, c.FittingTop, c.CenterBore, c.Model, c.EngineSize, null, null));
+                    ret.Add(new CarDefinition.CarEditionSpecs(c.CarEditionID, c.Edition, c.PCD, c.ET, c.Fitting, c.FittingSize, c.FittingTop, c.CenterBore, c.Model, c.ModelType, c.EngineSize, c.OriginalTyreSize));
             }
 
             return ret;

@@ -73,6 +73,19 @@ namespace Backend.Tests.BusinessLogic
         }
 
         [Fact]
+        public void Editions_carry_model_type_engine_size_and_tyre_size()
+        {
+            var catalogue = LoadCatalogue();
+
+            bool selectFirst;
+            var edition = catalogue.GetEditions("Audi", "A6", 2012, null, false, null, null, false, out selectFirst).Single();
+
+            Assert.Equal("4G", edition.ModelType);
+            Assert.Equal("3000", edition.EngineSize);
+            Assert.Equal("245/45R18", edition.OriginalTyreSize);
+        }
+
+        [Fact]
         public void Edition_with_a_closing_bracket_before_its_only_opening_one_is_kept()
         {
             var predecessor = new CarDefinition.CarEditionPredecessor();
