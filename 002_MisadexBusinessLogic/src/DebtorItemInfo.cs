@@ -62,10 +62,13 @@ namespace Misadex.BusinessLogic
 				// is not picked up.
 				if (!isBestDeliveryAndPriceFound)
 				{
-					// This early return skips the cache, so _bestDeliveryPrice stays zero for this
-					// case.
+					// This early return skips the cache, so the regular net price is set here for
+					// this case.
 					if (!IsDirectDeliveryPossible)
+					{
+						_bestDeliveryPrice = NetPrice;
 						return ItemInfo.NextDeliveryDate;
+					}
 
 					// Options dated before today, or without a date, are ignored.
 					DirectDeliveryOption bestDeliveryThisPrice = DirectDeliveryOptions
@@ -73,9 +76,10 @@ namespace Misadex.BusinessLogic
 						.OrderBy(x => x.DeliveryDate)
 						.FirstOrDefault();
 
-					// This path also returns without caching, leaving BestDeliveryPrice at zero.
+					// This path also returns without caching, so the regular net price is set here.
 					if (bestDeliveryThisPrice == null)
 					{
+						_bestDeliveryPrice = NetPrice;
 						//no direct deliveries, or all have delivery date in the past, so take the regular delivery
 						return ItemInfo.NextDeliveryDate;
 					}

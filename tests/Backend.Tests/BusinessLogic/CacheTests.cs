@@ -101,6 +101,22 @@ namespace Backend.Tests.BusinessLogic
             Assert.Equal(120m, tyreWithoutDate.BestDeliveryPrice);
         }
 
+        [Fact]
+        public void Best_delivery_price_is_the_net_price_without_a_current_direct_option()
+        {
+            LoadItems();
+            var noOptions = new DebtorItemInfo { ItemID = "R1", NetPrice = 100m };
+            var pastOptionOnly = new DebtorItemInfo
+            {
+                ItemID = "R1",
+                NetPrice = 100m,
+                DirectDeliveryOptions = new List<DirectDeliveryOption> { new DirectDeliveryOption { Supplier = "A", NetPrice = 90m, DeliveryDate = DateTime.Today.AddDays(-1) } }
+            };
+
+            Assert.Equal(100m, noOptions.BestDeliveryPrice);
+            Assert.Equal(100m, pastOptionOnly.BestDeliveryPrice);
+        }
+
         private class Probe : ICacheSaveable
         {
             public int Reloads;
