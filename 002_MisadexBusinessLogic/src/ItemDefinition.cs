@@ -163,8 +163,8 @@ namespace Misadex.BusinessLogic
                 var rim = RimDefinition.GetRim(debtorNo, item.Nummer, useStandardPrices).Single();
                 result.NetPrice = rim.NetPrice;
                 result.ItemId = rim.ItemID;
-                // ItemInfo is a new empty definition, not the loaded one.
-                result.ItemInfo = new RimDefinition();
+                // ItemInfo is the loaded rim definition.
+                result.ItemInfo = rim.ItemInfo;
                 return result;
             }
 
@@ -173,7 +173,7 @@ namespace Misadex.BusinessLogic
                 var tyre = TyreDefinition.GetTyre(debtorNo, item.Nummer, useStandardPrices).Single();
                 result.NetPrice = tyre.NetPrice;
                 result.ItemId = tyre.ItemID;
-                result.ItemInfo = new TyreDefinition();
+                result.ItemInfo = tyre.ItemInfo;
                 return result;
             }
 
@@ -182,7 +182,7 @@ namespace Misadex.BusinessLogic
                 var accessory = AccessoryDefinition.GetAccessory(debtorNo, item.Nummer, useStandardPrices).Single();
                 result.NetPrice = accessory.NetPrice;
                 result.ItemId = accessory.ItemID;
-                result.ItemInfo = new AccessoryDefinition();
+                result.ItemInfo = accessory.ItemInfo;
                 return result;
             }
 
