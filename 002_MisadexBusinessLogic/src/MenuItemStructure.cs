@@ -14,6 +14,7 @@ namespace Misadex.BusinessLogic
                 m.PageName = "DEPRECATED";
                 m.PageTitle = "DEPRECATED";
                 m.PageID = 0;
+                m.ParentID = -1;
             }
         }
         public MenuItemStructure()

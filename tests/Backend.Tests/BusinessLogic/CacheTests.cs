@@ -117,6 +117,18 @@ namespace Backend.Tests.BusinessLogic
             Assert.Equal(100m, pastOptionOnly.BestDeliveryPrice);
         }
 
+        [Fact]
+        public void A_deprecated_top_menu_item_is_not_its_own_parent()
+        {
+            var top = new MenuItem();
+            typeof(MenuItem).GetProperty("PageID").SetValue(top, 5);
+            var menu = new MenuItemStructure { top };
+
+            menu.Deprecate();
+
+            Assert.Null(menu.GetParent(top));
+        }
+
         private class Probe : ICacheSaveable
         {
             public int Reloads;
