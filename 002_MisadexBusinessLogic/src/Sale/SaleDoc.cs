@@ -781,7 +781,6 @@ namespace Misadex.BusinessLogic.Sale
       SaleDocLine sdl = _AddText(text, carId);
 
       sdl.SaleDocOwner = this;
-      base.Add(sdl);
       sdl.Save();
       RealignHierarki();
 
@@ -802,7 +801,7 @@ namespace Misadex.BusinessLogic.Sale
 
         // The text is split into lines of at most 50 characters, breaking at the last space inside
         // each 50-character chunk. For example, a 70-character text with a space at position 45
-        // gives a line of 45 characters and then one holding the remaining 25.
+        // gives a line of 45 characters and then one holding the 24 after that space.
         while (text.Length > 0)
         {
           string addText;
@@ -819,13 +818,12 @@ namespace Misadex.BusinessLogic.Sale
             {
               addText = addText.Substring(0, addText.LastIndexOf(' '));
             }
-            text = text.Substring(addText.Length);
+            text = text.Substring(addText.Length).TrimStart();
             addText = addText.Trim();
           }
 
           SaleDocLine sdl = _AddText(addText, carId);
           sdl.SaleDocOwner = this;
-          base.Add(sdl);
           sdl.Save();
           Result.Add(sdl);
         }

@@ -52,5 +52,15 @@ namespace Backend.Tests.BusinessLogic
             Assert.False(ItemDefinition.AllowBuyRemnant(3, 10, true));
             Assert.True(ItemDefinition.AllowBuyRemnant(3, 10, false));
         }
+
+        [Fact]
+        public void An_added_text_line_is_held_once()
+        {
+            var doc = (SaleDoc)Activator.CreateInstance(typeof(SaleDoc), true);
+
+            SqlServerSink.Reached(() => doc.AddText("Monteres på bilen"));
+
+            Assert.Single(doc);
+        }
     }
 }
