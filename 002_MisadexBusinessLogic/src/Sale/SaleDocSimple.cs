@@ -42,8 +42,8 @@ namespace Misadex.BusinessLogic.Sale
         public bool IsDirectDelivery { get; set; }
 
         /// <summary>
-        /// Non-nullable, filled with .Value below, so a document without a shipping date makes
-        /// GetList throw InvalidOperationException.
+        /// Non-nullable, filled with GetValueOrDefault below, so a document without a shipping date
+        /// gets DateTime.MinValue.
         /// </summary>
         public DateTime ExpectedShippingDate { get; set; }
 
@@ -68,7 +68,7 @@ namespace Misadex.BusinessLogic.Sale
                             SalesPerson = x.SalesPerson,
                             Notes = x.Notes,
                             Reference = x.Reference,
-                            ExpectedShippingDate = x.ExpectedShippingDate.Value,
+                            ExpectedShippingDate = x.ExpectedShippingDate.GetValueOrDefault(),
                             UseStandardPrices = x.UseStandardPrices.GetValueOrDefault(),
                             IsDirectDelivery = x.IsDirectDelivery.GetValueOrDefault(),
                         }).ToList();
