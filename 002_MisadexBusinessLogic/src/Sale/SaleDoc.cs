@@ -362,8 +362,10 @@ namespace Misadex.BusinessLogic.Sale
 
     public void Dispose()
     {
-      // WebData is set to null after disposal, so any later Save on this instance fails.
-      WebData.Dispose();
+      // WebData is set to null after disposal, so any later Save on this instance fails and a
+      // later Dispose does nothing.
+      if (WebData != null)
+        WebData.Dispose();
       WebData = null;
     }
 

@@ -34,11 +34,12 @@ namespace Misadex.BusinessLogic.Sale
         internal Navision.WebDebtorDataContext WebData;
 
         /// <summary>
-        /// Dispose can run only once: a second call finds WebData null and throws.
+        /// Dispose releases WebData if it is set; later calls do nothing.
         /// </summary>
         public void Dispose()
         {
-            WebData.Dispose();
+            if (WebData != null)
+                WebData.Dispose();
             WebData = null;
         }
         public decimal DBTotalLCY { get; private set; }

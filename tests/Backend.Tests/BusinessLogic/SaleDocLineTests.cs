@@ -62,5 +62,17 @@ namespace Backend.Tests.BusinessLogic
 
             Assert.Single(doc);
         }
+
+        [Fact]
+        public void Documents_may_be_disposed_twice()
+        {
+            var order = new SaleOrderDoc();
+            order.Dispose();
+            order.Dispose();
+
+            var doc = (SaleDoc)Activator.CreateInstance(typeof(SaleDoc), true);
+            doc.Dispose();
+            doc.Dispose();
+        }
     }
 }
