@@ -43,8 +43,15 @@ namespace Misadex.BusinessLogic
                 // LeftTimeTolerance percent of CacheExpire left.
                 if (c.CacheLeftTime <= 0 || LeftTimeTolerance >= 100 || (100 * c.CacheLeftTime < LeftTimeTolerance * c.CacheExpire))
                 {
-                    c.Reload();
-                    res++;
+                    try
+                    {
+                        c.Reload();
+                        res++;
+                    }
+                    catch (Exception)
+                    {
+                        // One failing cache must not keep the others from reloading.
+                    }
                 }
             }
         }

@@ -132,15 +132,21 @@ namespace Backend.Tests.BusinessLogic
         private class Probe : ICacheSaveable
         {
             public int Reloads;
+            public bool Fails;
             public int CacheLeftTime { get; set; }
             public int CacheExpire { get; set; }
             public DateTime Loaded { get { return DateTime.Now; } }
             public bool IsExpired { get { return CacheLeftTime <= 0; } }
-            public void Reload() { Reloads++; }
+            public void Reload() { Reloads++; if (Fails) throw new InvalidOperationException(); }
             public void SaveToFile() { }
             public bool LoadFromFile() { return false; }
             public void Clear() { }
             public int Count() { return 0; }
+        }
+
+        /// <summary>A probe of its own type, so FindCache(typeof(Probe)) does not find it.</summary>
+        private class FailureProbe : Probe
+        {
         }
 
         [Fact]
@@ -167,6 +173,27 @@ namespace Backend.Tests.BusinessLogic
             Assert.Equal(1, nearExpiry.Reloads);
             Assert.Equal(0, fresh.Reloads);
             Assert.Same(expired, ThreadedScheduler.FindCache(typeof(Probe)));
+        }
+
+        [Fact]
+        public void Scheduler_starts_and_reloads_the_other_caches_when_one_reload_fails()
+        {
+            var failing = new FailureProbe { CacheLeftTime = 0, CacheExpire = 600, Fails = true };
+            var expired = new FailureProbe { CacheLeftTime = 0, CacheExpire = 600 };
+            ThreadedScheduler.Register(failing);
+            ThreadedScheduler.Register(expired);
+            try
+            {
+                ThreadedScheduler.Start();
+                Assert.True(ThreadedScheduler.IsRunning());
+            }
+            finally
+            {
+                ThreadedScheduler.Stop();
+                failing.Fails = false;
+            }
+
+            Assert.Equal(1, expired.Reloads);
         }
     }
 }
