@@ -163,8 +163,27 @@ namespace Misadex.BusinessLogic
                 // Each pass removes exactly one direct-delivery row, so the loop ends after as
                 // many passes as there are such rows.
                 var standmen = ret.First(x => x.IsDirectDelivery);
-                // First throws when a direct-delivery row has no regular row for the same item.
-                var p = ret.First(x => x.ItemID == standmen.ItemID && !x.IsDirectDelivery);
+                // When a direct-delivery row has no regular row for the same item, a regular row is
+                // created from it.
+                var p = ret.FirstOrDefault(x => x.ItemID == standmen.ItemID && !x.IsDirectDelivery);
+                if (p == null)
+                {
+                    p = new DebtorItemInfo
+                        {
+                            AllowLineDiscount = standmen.AllowLineDiscount,
+                            CarID = standmen.CarID,
+                            DiscountPct = standmen.DiscountPct,
+                            GrossPrice = standmen.GrossPrice,
+                            ItemID = standmen.ItemID,
+                            NetPrice = standmen.NetPrice,
+                            SalesPrice = standmen.SalesPrice,
+                            ExpectedDelivery = standmen.ExpectedDelivery,
+                            CircumferenceDeviation = standmen.CircumferenceDeviation,
+                            LastBuyDate = standmen.LastBuyDate,
+                            IsDirectDelivery = false,
+                        };
+                    ret.Add(p);
+                }
                 // An "RS" offer only replaces the regular expected date when it has a date and the
                 // stock cache shows QtyRS above zero for the item.
                 var point = ret.FirstOrDefault(x => x.ItemID == standmen.ItemID && x.IsDirectDelivery && x.Supplier == "RS");
