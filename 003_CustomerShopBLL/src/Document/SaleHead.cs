@@ -16,8 +16,8 @@ namespace CustomerShop.BLL.Document
     public class SaleHead :IDisposable
     {
         /// <summary>
-        /// Set by property setters. Save never clears it, so once an instance has loaded or
-        /// changed, every later Save writes again.
+        /// Set by property setters. Save clears it after writing, and loading clears it, so only
+        /// later changes make Save write again.
         /// </summary>
         internal bool isDirty { get; set; } = false;
         internal bool isSaving { get; set; } = false;
@@ -299,6 +299,7 @@ namespace CustomerShop.BLL.Document
                     EndCustomer.WriteTo(dbitem);
 
                     db.SubmitChanges();
+                    isDirty = false;
                 }
             }
         }
@@ -452,6 +453,7 @@ namespace CustomerShop.BLL.Document
                              }).ToList();
 
                 SaleLines = lines;
+                isDirty = false;
             }
 
         }
@@ -478,9 +480,10 @@ namespace CustomerShop.BLL.Document
                 // and recent). With && binding tighter than ||, the two modes never mix.
                 var query = from x in db.Orders where x.CustomerId == customerId && (x.Status >= 4 && x.Status < 7 && showTransferredOrders == false || showTransferredOrders && x.Status == 7 && x.LastModified > DateTime.UtcNow.AddDays(-90)) select new SaleHead()
                 {
-                    // These heads carry only header and sell-to contact fields. Delivery address
-                    // fields are left unset, and SaleLines is an empty list. They are marked dirty
-                    // by the property setters, so disposing one calls Save.
+                    // These heads carry header, contact and delivery fields, and SaleLines is an
+                    // empty list. The property setters mark them dirty, but the flag is cleared
+                    // after the query, so disposing one does not call Save; its EndCustomer still
+                    // writes back the contact and delivery fields read here.
                     HeadId = x.OrderId,
                     CreatedDate = x.Created,
                     AcceptedDate = x.Accepted,
@@ -503,23 +506,31 @@ namespace CustomerShop.BLL.Document
                         City = x.City,
                         Address = x.Address,
                         Attention = x.Attention,
-                        Name = x.Name
+                        Name = x.Name,
+                        DeliveryName = x.DeliveryName,
+                        DeliveryAttention = x.DeliveryAttention,
+                        DeliveryAddress = x.DeliveryAddress,
+                        DeliveryAddress2 = x.DeliveryAddress2,
+                        DeliveryZipCode = x.DeliveryZipcode,
+                        DeliveryCity = x.DeliveryCity
                     }
                 };
 
                 list = query.OrderBy(x => x.LastModifiedDate).ToList();
+                list.ForEach(h => h.isDirty = false);
             }
             return list;
         }
 
         /// <summary>
-        /// Saves pending changes before releasing anything. A failing Save therefore skips disposal
-        /// of EndCustomer and the lines. Requires a non-null EndCustomer.
+        /// Saves pending changes before releasing anything, unless the head has no stored order id.
+        /// A failing Save therefore skips disposal of EndCustomer and the lines. A null EndCustomer
+        /// is skipped.
         /// </summary>
         public void Dispose()
         {
-            if (isDirty) Save();
-            EndCustomer.Dispose();
+            if (isDirty && HeadId != Guid.Empty && EndCustomer != null) Save();
+            EndCustomer?.Dispose();
 
             foreach (var item in SaleLines)
             {

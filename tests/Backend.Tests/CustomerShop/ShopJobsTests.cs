@@ -24,6 +24,13 @@ namespace Backend.Tests.CustomerShop
         }
 
         [Fact]
+        public void A_new_head_that_was_never_stored_is_disposed_without_a_write()
+        {
+            var head = new SaleHead();
+            head.Dispose();
+        }
+
+        [Fact]
         public void Order_totals_are_the_sums_of_the_line_totals()
         {
             var head = Orders.Row(4711, "kunde@example.com", "Jens Hansen").OrderRow;
