@@ -111,7 +111,7 @@ namespace CustomerShop.BLL.Document
         /// and edits to it are not kept.
         /// </summary>
         public string JsonData { get; set; }
-        public SaleLineData ItemData { get { return JsonConvert.DeserializeObject<SaleLineData>(JsonData); } }
+        public SaleLineData ItemData { get { return JsonData == null ? new SaleLineData() : JsonConvert.DeserializeObject<SaleLineData>(JsonData); } }
 
         private decimal _Quantity;
         public decimal Quantity

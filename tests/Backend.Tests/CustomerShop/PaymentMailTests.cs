@@ -47,6 +47,35 @@ namespace Backend.Tests.CustomerShop
         }
 
         [Fact]
+        public void Approval_mail_goes_out_for_an_order_with_a_line_without_item_data()
+        {
+            int orderNo = numbers.Next(100000, 999999);
+            PaymentRequestRow row = Orders.Row(orderNo, "kunde@example.com", "Jens Hansen");
+            row.OrderRow.SaleLines[1].JsonData = null;
+            var settings = new ApprovalHandler.MailHandlerSettings
+            {
+                SenderEmail = "shop@example.com",
+                SenderName = "Shop",
+                SubjectTemplate = "Ordre [ORDER_NO] uden data",
+                MailHtmlTemplate = "<table>[ORDER_LINES]</table>",
+                ItemLineHtmlTemplate = "<tr><td>[ITEM_ID]</td><td>[DESCRIPTION]</td></tr>"
+            };
+
+            ApprovalHandler.DebugNoDbWrites = true;
+            try
+            {
+                new ApprovalHandler(new List<PaymentRequestRow> { row }, settings).SendRequestsForPayment();
+            }
+            finally
+            {
+                ApprovalHandler.DebugNoDbWrites = false;
+            }
+
+            string mail = Assert.Single(SmtpSink.Mails("Ordre " + orderNo + " uden data", 1));
+            Assert.Contains("<tr><td>202</td><td> </td></tr>", mail);
+        }
+
+        [Fact]
         public void Capture_mails_reach_end_customer_and_dealer_with_the_order_filled_in()
         {
             int orderNo = numbers.Next(100000, 999999);
