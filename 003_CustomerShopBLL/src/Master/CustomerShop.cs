@@ -296,6 +296,7 @@ namespace CustomerShop.BLL.Master
                 cs._theme = shopSetting.ShopTheme;
                 cs._embedURL = shopSetting.EmbedURL;
                 cs._isEmbedded = shopSetting.IsEmbedded;
+                cs._embeddedHeight = shopSetting.HeaderAndFooterPixelHeight;
                 cs._extraDeliveryTime = shopSetting.ExtraDeliveryTime;
                 cs._allowDropShipment = shopSetting.AllowDropShipment;
                 cs._allowResellerPickUp = shopSetting.AllowInstorePickup;
@@ -339,8 +340,7 @@ namespace CustomerShop.BLL.Master
                 shopSetting.ShowCustomShopFooter = this.ShowCustomShopFooter;
                 shopSetting.IsEmbedded = this.IsEmbedded;
                 shopSetting.EmbedURL = this.EmbedURL;
-                // EmbeddedHeight is written but never read back in Load, so a loaded object holds
-                // 0.
+                // EmbeddedHeight is written here and read back in Load.
                 shopSetting.HeaderAndFooterPixelHeight = this.EmbeddedHeight;
                 shopSetting.ShopTheme = this.Theme;
                 shopSetting.ExtraDeliveryTime = this.ExtraDeliveryTime;
@@ -366,11 +366,15 @@ namespace CustomerShop.BLL.Master
                     // A price row is matched on Dimension, Quality and Statistics together.
                     var mySetting = shopSetting.EW_Customer_Shop_Price_Settings.FirstOrDefault(x => x.Dimension == item.Dimension && x.Quality == item.Quality && x.Statistics == item.Statistics);
                     if (mySetting == null) {
-                        // A new row is created with only the customer number; Dimension, Quality
-                        // and Statistics are not set on it and it is not attached to the context.
+                        // A new row is created with the customer number and its keys, and is
+                        // attached through the shop setting's price settings.
                         mySetting = new EW_Customer_Shop_Price_Setting() {
                             Customer_No = this.CustomerID,                            
+                            Dimension = item.Dimension,
+                            Quality = item.Quality,
+                            Statistics = item.Statistics
                         };
+                        shopSetting.EW_Customer_Shop_Price_Settings.Add(mySetting);
                     }
                     // Markups that were set from null or negative input are stored as -1, so -1 is
                     // compared and saved here.
