@@ -96,6 +96,8 @@ namespace CustomerShop.BLL.PaymentHandling
                 //Has enough credit for the order, approve the payment
                 log.DebugFormat("Customer has enough credit. Capturing order {0}, transaction {1}...", payment.OrderId, payment.PaymentTransactionId);
                 approvePayment(payment);
+                if (payment.State == PaymentRequestState.Approved)
+                    availableCredit -= payment.OrderRow.OrderTotalExclVat;
             }
             else
             {
