@@ -12,7 +12,7 @@ namespace CustomerShop.BLL.PaymentHandling.MailTemplateHandlers
     /// </summary>
     protected override string AssignFields(string template, PaymentRequestRow row)
     {
-      return AssignField(AssignField(AssignField(AssignField(string.Copy(template), "CUSTOMER_NAME", row.CustomerName), "END_CUSTOMER", row.EndCustomerName), "ORDERNO", row.OrderRow.NumericOrderId), "ORDER_NO", row.OrderRow.NumericOrderId);
+      return AssignField(AssignField(AssignField(AssignField(string.Copy(template), "CUSTOMER_NAME", row.CustomerName), "END_CUSTOMER", System.Net.WebUtility.HtmlEncode(row.EndCustomerName)), "ORDERNO", row.OrderRow.NumericOrderId), "ORDER_NO", row.OrderRow.NumericOrderId);
     }
   }
 }
