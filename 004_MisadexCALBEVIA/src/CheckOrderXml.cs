@@ -430,8 +430,8 @@ namespace Misadex.CALBEVIA
 
                 if (orderVersion >= 1.4m)
                 {
-                    // Quantity is passed in, but the stock check only tests availability greater
-                    // than 0, so a quantity larger than stock still passes.
+                    // Quantity is passed in, and the stock check requires availability of at
+                    // least that quantity.
                     if (!validateStock(row.RimItems.SupplierItemId.Value, row.RimItems.Quantity.Value, row.StockType.Value))
                         callback(false, "Not enough stock for item \"" + row.RimItems.SupplierItemId.Value + "\"");
 
@@ -501,9 +501,9 @@ namespace Misadex.CALBEVIA
                 switch (stockType)
                 {
                     case StockTypeEnum.AUTO:
-                        return dc.ExecuteQuery<int>("SELECT [Available]+[QtyRemote] FROM [LanmenexBig].[dbo].[EW$StockInfo] WHERE [ItemNo] = {0}", itemNo).SingleOrDefault() > 0;
+                        return dc.ExecuteQuery<int>("SELECT [Available]+[QtyRemote] FROM [LanmenexBig].[dbo].[EW$StockInfo] WHERE [ItemNo] = {0}", itemNo).SingleOrDefault() >= qty;
                     case StockTypeEnum.LOCALONLY:
-                        return dc.ExecuteQuery<int>("SELECT [LocalAvailable] FROM [LanmenexBig].[dbo].[EW$StockInfo] WHERE [ItemNo] = {0}", itemNo).SingleOrDefault() > 0;
+                        return dc.ExecuteQuery<int>("SELECT [LocalAvailable] FROM [LanmenexBig].[dbo].[EW$StockInfo] WHERE [ItemNo] = {0}", itemNo).SingleOrDefault() >= qty;
                     default:
                         // Any StockTypeEnum value other than AUTO or LOCALONLY throws, and
                         // ValidateItemsAndPrices does not catch it.
