@@ -94,8 +94,12 @@ namespace Misadex.CALBEVIA
             {
                 try
                 {
+                    foreach (var pending in _db.GetChangeSet().Inserts.ToList())
+                        _db.GetTable(pending.GetType()).DeleteOnSubmit(pending);
+
                     _db.EW_Misadex_CALBEVIA_DraftHeads.DeleteOnSubmit(head);
                     _db.SubmitChanges();
+                    DraftId = -1;
 
                     _db.EW_Misadex_CALBEVIA_DraftLines.DeleteAllOnSubmit(lines);
                     _db.SubmitChanges();
@@ -192,8 +196,8 @@ namespace Misadex.CALBEVIA
             ret.DeliveryName = (_xmlOrder.DeliveryAddress.Name.Value ?? string.Empty).Trim();
             ret.DeliveryAddress = (_xmlOrder.DeliveryAddress.AddressLine.FirstOrDefault() ?? string.Empty).Trim();
             ret.DeliveryAddress2 = (_xmlOrder.DeliveryAddress.AddressLine.Skip(1).FirstOrDefault() ?? string.Empty).Trim();
-            ret.DeliveryZip = (_xmlOrder.DeliveryAddress.PostalZone.Value ?? string.Empty).ToUpper().Trim();
-            ret.DeliveryAttention = (_xmlOrder.DeliveryAddress.MarkAttention.Value ?? string.Empty).Trim();
+            ret.DeliveryZip = (_xmlOrder.DeliveryAddress.PostalZone?.Value ?? string.Empty).ToUpper().Trim();
+            ret.DeliveryAttention = (_xmlOrder.DeliveryAddress.MarkAttention?.Value ?? string.Empty).Trim();
             
             if (_xmlOrder.DeliveryAddress.ElectronicMail != null)
                 ret.DeliveryEmail = (_xmlOrder.DeliveryAddress.ElectronicMail.Value ?? string.Empty).Trim();
@@ -202,7 +206,7 @@ namespace Misadex.CALBEVIA
 
             //We don't want to hard require the fields here, but we will copy them in if they exists.            
             if (_orderVersion >= 1.3m)
-                ret.DeliveryCountry = (_xmlOrder.DeliveryAddress.Country.IdentificationCode.Value ?? string.Empty).Trim();
+                ret.DeliveryCountry = (_xmlOrder.DeliveryAddress.Country?.IdentificationCode?.Value ?? string.Empty).Trim();
         }
 
         string getFirstAddressLine()

@@ -1,5 +1,9 @@
 using System;
+using System.Reflection;
+using System.Runtime.Serialization;
 using Misadex.CALBEVIA;
+using Misadex.CALBEVIA.Data;
+using Misadex.OIOUBL;
 using Xunit;
 
 namespace Backend.Tests.Calbevia
@@ -77,6 +81,21 @@ namespace Backend.Tests.Calbevia
             var ex = Assert.Throws<Exception>(() => new OrderDraft("10042", "secret", ValidOrder.Replace(part, replacement), true, SchemaPath));
             Assert.StartsWith("Validation-errors encountered", ex.Message);
             Assert.Contains(expected, ex.Message);
+        }
+
+        [Fact]
+        public void Without_the_schema_check_a_delivery_address_without_postal_zone_is_saved()
+        {
+            // The draft as the constructor leaves it once the customer check, which needs the
+            // database, has passed.
+            var draft = (OrderDraft)FormatterServices.GetUninitializedObject(typeof(OrderDraft));
+            const BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
+            var order = OrderType.Deserialize(ValidOrder.Replace("<PostalZone>8200</PostalZone>", ""));
+            typeof(OrderDraft).GetField("_xmlOrder", field).SetValue(draft, order);
+            typeof(OrderDraft).GetField("_db", field).SetValue(draft, new NaviDataContext());
+            typeof(OrderDraft).GetProperty("DraftId").SetValue(draft, -1);
+
+            SqlServerSink.Reached(() => draft.Save());
         }
 
         [Theory]
