@@ -10,7 +10,7 @@ namespace Misadex.CALBEVIA.TrackAndTrace
     public class TrackAndTraceInfoHandler
     {
         private readonly trackAndTraceTable _table;
-        private readonly List<TrackAndTraceData> _data;
+        private readonly List<TrackAndTraceData> _data = new List<TrackAndTraceData>();
 
         // dummy using just the dummy order id
         public TrackAndTraceInfoHandler(string customerNo, string password, string dummyOrderId)
