@@ -2139,6 +2139,10 @@ namespace Navision.EmailJobs
 			{
 				if ((this._Vor_ref_ != value))
 				{
+					if (this._EW_Sælger.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Vor_ref_ = value;
 					this.SendPropertyChanged("Vor_ref_");
