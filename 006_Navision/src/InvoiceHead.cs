@@ -2795,7 +2795,7 @@ namespace Navision
             }
         }
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_DirekteLeverandør", DbType = "varchar(20) null", CanBeNull = false, UpdateCheck = UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_DirekteLeverandør", DbType = "varchar(20) null", CanBeNull = true, UpdateCheck = UpdateCheck.Never)]
         public string DirekteLeverandør
         {
             get
