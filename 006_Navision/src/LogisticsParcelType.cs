@@ -173,6 +173,10 @@ namespace Navision
 			{
 				if ((this._ParcelCarrierID != value))
 				{
+					if (this._LogisticsParcelCarrier.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.OnParcelCarrierIDChanging(value);
 					this.SendPropertyChanging();
 					this._ParcelCarrierID = value;
