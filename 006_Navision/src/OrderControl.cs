@@ -285,8 +285,7 @@ namespace Navision
             try
             {
                 // Single() throws InvalidOperationException when the item is missing or
-                // duplicated. That exception is not ArgumentNullException, so the catch below does
-                // not handle it and it reaches the caller.
+                // duplicated. The catch below logs that case instead of passing it to the caller.
                 al.Nummer = (from p in db.Items
                                 where p.Nummer.Equals(ItemId)
                                 select p.Nummer).Single();
@@ -301,22 +300,22 @@ namespace Navision
                 db.AquisitionLines.InsertOnSubmit(al);
                 db.SubmitChanges();
             }
-            catch (ArgumentNullException ae)
+            catch (InvalidOperationException ae)
             {
                 Misadex.DataConn.ErrorLog.Insert("OrderControl->AddItem Fejl: Varen " + ItemId + " kan ikke findes.");
             }
         }
 
         /// <summary>
-        /// Matches on line number alone across all orders. Single() throws if the number is absent
-        /// or shared by more than one row. The error is logged and then rethrown.
+        /// Matches on line number within the supplier's open order. Single() throws if the number is
+        /// absent or shared by more than one row. The error is logged and then rethrown.
         /// </summary>
         public void DelItem(int LineNo)
         {
             try
             {
                 var item = (from p in db.AquisitionLines
-                            where p.Linjenr_.Equals(LineNo)
+                            where p.Linjenr_.Equals(LineNo) && p.Bilagsnr_.Equals(this.OrderId)
                             select p).Single();
                 
                 db.AquisitionLines.DeleteOnSubmit(item);
@@ -461,8 +460,8 @@ namespace Navision
                 ah.Bogføringsbeskrivelse = string.Empty;
                 ah.E_mail = string.Empty;
                 ah.Fakturarabatkode = string.Empty;
-                // This overwrites the SupplierNo set above and leaves the field empty.
-                ah.Faktureringsleverandørnr_ = string.Empty;
+                // This keeps the SupplierNo set above.
+                ah.Faktureringsleverandørnr_ = this.SupplierNo;
                 ah.Genvejsdimension_1_kode = string.Empty;
                 ah.Genvejsdimension_2_kode = string.Empty;
                 ah.Indførselssted = string.Empty;
