@@ -983,6 +983,15 @@ namespace Navision
 			{
 				return this._MaksLlagerbeholdning;
 			}
+			set
+			{
+				if ((this._MaksLlagerbeholdning != value))
+				{
+					this.SendPropertyChanging();
+					this._MaksLlagerbeholdning = value;
+					this.SendPropertyChanged("MaksLagerbeholdning");
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Ordrekvantum", DbType="Decimal(38,20) NOT NULL", UpdateCheck=UpdateCheck.Never)]
