@@ -552,7 +552,7 @@ namespace Navision
 			return ((ISingleResult<Misadex_Web_AccessoryList_ItemId_CustomerResult>)(result.ReturnValue));
 		}
 		
-		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.Misadex_WebData_UpdateDebtor", IsComposable=true)]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.Misadex_WebData_UpdateDebtor")]
 		public object Misadex_WebData_UpdateDebtor([global::System.Data.Linq.Mapping.ParameterAttribute(Name="DebtorNo", DbType="VarChar(20)")] string debtorNo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="WasUpdated", DbType="Bit")] ref System.Nullable<bool> wasUpdated, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Ready", DbType="Bit")] ref System.Nullable<bool> ready, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DebtorId", DbType="Int")] ref System.Nullable<int> debtorId)
 		{
 			// The three ref values are sent in and then replaced with what the procedure leaves in
