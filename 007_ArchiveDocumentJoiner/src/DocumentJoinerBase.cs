@@ -308,17 +308,17 @@ and p.Bilagsnr_ not like '%OPTILOG%'").ToList();
                 // note 123.
                 var creditNote = creditNotes.SingleOrDefault(p => p.OrderNumber.ToString(CultureInfo.InvariantCulture) == orderNo);
 
-                // These three checks are independent, not else-if, so one file number can be
-                // processed as an order, an invoice and a credit note in turn.
+                // These checks are else-if, so one file is processed only once: as an order, else
+                // as an invoice, else as a credit note.
                 if (order != null)
                 {
                     ProcessFile(order, file);
                 }
-                if (invoice != null)
+                else if (invoice != null)
                 {
                     ProcessFile(invoice, file);
                 }
-                if (creditNote != null)
+                else if (creditNote != null)
                 {
                     ProcessFile(creditNote, file);
                 }
@@ -345,6 +345,12 @@ and p.Bilagsnr_ not like '%OPTILOG%'").ToList();
                         var invoice = (PurchInvoiceDoc) doc;
                         ctx.ExecuteCommand("UPDATE [EW$Købsfakturahoved] SET [ArkivID]={0} WHERE [Ordrenr_]={1}",
                             newRecord, invoice.OrderNumber);
+                    }
+                    else if (doc is PostedPurchCreditnoteDoc)
+                    {
+                        var creditNote = (PostedPurchCreditnoteDoc) doc;
+                        ctx.ExecuteCommand("UPDATE [EW$Købskreditnotahoved] SET [ArkivID]={0} WHERE [Nummer]={1}",
+                            newRecord, creditNote.OrderNumber);
                     }
                 }
             }
