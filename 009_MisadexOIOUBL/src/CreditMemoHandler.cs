@@ -251,7 +251,7 @@ namespace Misadex.OIOUBL
             // building number and the text before it the street, so "Vestergade 12" gives street
             // "Vestergade" and number "12". Split always returns at least one element, so only the
             // empty-string test here has any effect.
-            addr = invoice.Faktureringsadresse.Split(' ');
+            addr = (invoice.Faktureringsadresse ?? string.Empty).Split(' ');
             if (addr.Length != 0 && !string.IsNullOrEmpty(invoice.Faktureringsadresse))
             {
                 var customerBuildingNo = addr[addr.Length - 1];
@@ -312,9 +312,9 @@ namespace Misadex.OIOUBL
             }
             else
             {
-                // StartsWith throws when SE_CVRNr_ is null; "DK" is added only if it is missing.
+                // A null SE_CVRNr_ is left as is; "DK" is added only if it is missing.
                 var cvr = invoice.SE_CVRNr_;
-                if (!cvr.StartsWith("DK"))
+                if (cvr != null && !cvr.StartsWith("DK"))
                 {
                     cvr = "DK" + cvr;
                 }
@@ -365,7 +365,7 @@ namespace Misadex.OIOUBL
             // The payee address is trimmed and split with empty entries removed, so repeated
             // spaces do not produce an empty building number. For a one-word address, both the
             // street and the building number are that word.
-            var payeeAddr = invoice.Kundeadresse.Trim().Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
+            var payeeAddr = (invoice.Kundeadresse ?? string.Empty).Trim().Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
             bno = payeeAddr.Length > 0 ? payeeAddr[payeeAddr.Length - 1] : string.Empty;
             street = string.Empty;
             if (!string.IsNullOrEmpty(invoice.Kundeadresse) && invoice.Kundeadresse.Trim().Contains(" "))

@@ -97,5 +97,21 @@ namespace Backend.Tests.Oioubl
             var error = Assert.Throws<DivideByZeroException>(() => CreditMemoHandler.GenerateOIOUBLInvoice(CreditMemo(0), false));
             Assert.StartsWith("Invoice: 0, line 0 - ", error.Message);
         }
+
+        [Fact]
+        public void Credit_note_is_built_without_addresses_or_a_CVR_number()
+        {
+            var memo = CreditMemo(1);
+            memo.CreditMemo.Faktureringsadresse = null;
+            memo.CreditMemo.Kundeadresse = null;
+            memo.CreditMemo.SE_CVRNr_ = null;
+            memo.CreditMemo.Set("KundeEanNr", null);
+
+            var ubl = CreditMemoHandler.GenerateOIOUBLInvoice(memo, false);
+
+            Assert.Null(ubl.AccountingCustomerParty.Party.PostalAddress.StreetName);
+            Assert.Equal("DK:CVR", ubl.PayeeParty.EndpointID.schemeID);
+            Assert.Equal("", ubl.PayeeParty.PostalAddress.StreetName.Value);
+        }
     }
 }
