@@ -118,7 +118,7 @@ namespace Misadex.OIOUBL.common
             global::System.IO.StreamWriter streamWriter = null;
             try {
                 string xmlString = this.Serialize(encoding);
-                streamWriter = new global::System.IO.StreamWriter(fileName, false, global::System.Text.Encoding.UTF8);
+                streamWriter = new global::System.IO.StreamWriter(fileName, false, encoding);
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
             }
