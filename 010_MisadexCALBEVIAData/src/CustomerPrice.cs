@@ -15,13 +15,18 @@ namespace Misadex.CALBEVIA.Data
         /// </summary>
         private static Dictionary<string, int> _customerIdCache;
 
+        private static readonly object _customerIdCacheLock = new object();
+
         public static int CustomerIdFromNumber(string debtor)
         {
-            if (_customerIdCache == null)
-                _customerIdCache = new Dictionary<string, int>();
+            lock (_customerIdCacheLock)
+            {
+                if (_customerIdCache == null)
+                    _customerIdCache = new Dictionary<string, int>();
 
-            if (_customerIdCache.ContainsKey(debtor))
-                return _customerIdCache[debtor];
+                if (_customerIdCache.ContainsKey(debtor))
+                    return _customerIdCache[debtor];
+            }
 
             int customerId;
 
@@ -32,7 +37,10 @@ namespace Misadex.CALBEVIA.Data
                 customerId = context.ExecuteQuery<int>("select [Customer Id] from [dbo].[ew$debitor] where [nummer] = {0}", debtor).SingleOrDefault();
             }
 
-            _customerIdCache.Add(debtor, customerId);
+            lock (_customerIdCacheLock)
+            {
+                _customerIdCache[debtor] = customerId;
+            }
 
             return customerId;
         }
