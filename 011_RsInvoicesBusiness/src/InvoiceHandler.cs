@@ -241,7 +241,7 @@ namespace RsInvoices.Business
                     }
                 }
                 //andre items tjekkes forskelligt
-                if (csvLines.All(p => p.SupplierItemId != navLine.ItemId))
+                if (!navLine.IsMounting && csvLines.All(p => p.SupplierItemId != navLine.ItemId))
                 {
                     result.Add(new InvoiceLineValidationError(reference, _invoiceFile.DocumentNo, navLine, "No matching line found in CSV invoice.") { SendAsEmail = true });
                     continue;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using RsInvoices.Business;
 using Xunit;
 
@@ -40,6 +41,19 @@ namespace Backend.Tests.RsInvoices
 
             SqlServerSink.Reached(() => new InvoiceHandler(invoice, RsFile.Settings()).Process());
             SqlServerSink.Reached(() => new CreditMemoHandler(creditMemo, RsFile.Settings()).Process());
+        }
+
+        [Fact]
+        public void An_order_mounting_line_matches_the_files_mounting_line_whatever_its_item_id()
+        {
+            var invoice = RsFile.Parse("AR;1001;15.03.2020;1;0902140675;Montering;4;125,50;502,00;STK;502,00;PO-1");
+            var navLine = new NavInvoiceLine { Reference = "PO-1", OrderNo = "PO-1", ItemId = "MONTERING", IsMounting = true, Qty = 4, LinePriceTotal = 502 };
+
+            var validateFromNav = typeof(InvoiceHandler).GetMethod("validateFromNav", BindingFlags.NonPublic | BindingFlags.Instance);
+            var errors = (IEnumerable<InvoiceLineValidationError>)validateFromNav.Invoke(
+                new InvoiceHandler(invoice, RsFile.Settings()), new object[] { "PO-1", new List<NavInvoiceLine> { navLine } });
+
+            Assert.Empty(errors);
         }
 
         private static int MailsTo(string recipient) =>
