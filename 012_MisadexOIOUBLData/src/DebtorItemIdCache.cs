@@ -27,19 +27,15 @@ namespace Misadex.OIOUBL.Data
 
         private static readonly object syncRoot = new object();
         /// <summary>
-        /// The first lookup is outside the lock, so a reader can run concurrently with an Add on
-        /// the shared dictionary.
+        /// Every lookup and Add on the shared dictionary runs under the lock.
         /// </summary>
         public static DebtorItemIdCache Instance(string customerId)
         {
-            if (_instance == null)
-                _instance = new Dictionary<string, DebtorItemIdCache>();
-
-            if (_instance.ContainsKey(customerId))
-                return _instance[customerId];
-
             lock (syncRoot)
             {
+                if (_instance == null)
+                    _instance = new Dictionary<string, DebtorItemIdCache>();
+
                 if (_instance.ContainsKey(customerId))
                     return _instance[customerId];
 
@@ -49,9 +45,8 @@ namespace Misadex.OIOUBL.Data
                 System.Threading.Thread.MemoryBarrier();
 
                 _instance.Add(customerId, instance);
+                return instance;
             }
-
-            return _instance[customerId];
         }
 
         private void loadCache(string customerId)
