@@ -74,7 +74,7 @@ namespace Navision
 			return ((int)(result.ReturnValue));
 		}
 		
-		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.Misadex_WebData_UpdateDebtor", IsComposable=true)]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.Misadex_WebData_UpdateDebtor")]
 		public object Misadex_WebData_UpdateDebtor([global::System.Data.Linq.Mapping.ParameterAttribute(Name="DebtorNo", DbType="VarChar(20)")] string debtorNo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="WasUpdated", DbType="Bit")] ref System.Nullable<bool> wasUpdated, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Ready", DbType="Bit")] ref System.Nullable<bool> ready, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DebtorId", DbType="Int")] ref System.Nullable<int> debtorId)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), debtorNo, wasUpdated, ready, debtorId);
