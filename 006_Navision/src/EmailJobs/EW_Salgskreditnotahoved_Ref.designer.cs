@@ -2278,6 +2278,10 @@ namespace Navision.EmailJobs
 			{
 				if ((this._xVor_ref_ != value))
 				{
+					if (this._EW_Sælger.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.OnxVor_ref_Changing(value);
 					this.SendPropertyChanging();
 					this._xVor_ref_ = value;
