@@ -101,18 +101,52 @@ namespace Backend.Tests.BusinessLogic
             Assert.Equal(120m, tyreWithoutDate.BestDeliveryPrice);
         }
 
+        [Fact]
+        public void Best_delivery_price_is_the_net_price_without_a_current_direct_option()
+        {
+            LoadItems();
+            var noOptions = new DebtorItemInfo { ItemID = "R1", NetPrice = 100m };
+            var pastOptionOnly = new DebtorItemInfo
+            {
+                ItemID = "R1",
+                NetPrice = 100m,
+                DirectDeliveryOptions = new List<DirectDeliveryOption> { new DirectDeliveryOption { Supplier = "A", NetPrice = 90m, DeliveryDate = DateTime.Today.AddDays(-1) } }
+            };
+
+            Assert.Equal(100m, noOptions.BestDeliveryPrice);
+            Assert.Equal(100m, pastOptionOnly.BestDeliveryPrice);
+        }
+
+        [Fact]
+        public void A_deprecated_top_menu_item_is_not_its_own_parent()
+        {
+            var top = new MenuItem();
+            typeof(MenuItem).GetProperty("PageID").SetValue(top, 5);
+            var menu = new MenuItemStructure { top };
+
+            menu.Deprecate();
+
+            Assert.Null(menu.GetParent(top));
+        }
+
         private class Probe : ICacheSaveable
         {
             public int Reloads;
+            public bool Fails;
             public int CacheLeftTime { get; set; }
             public int CacheExpire { get; set; }
             public DateTime Loaded { get { return DateTime.Now; } }
             public bool IsExpired { get { return CacheLeftTime <= 0; } }
-            public void Reload() { Reloads++; }
+            public void Reload() { Reloads++; if (Fails) throw new InvalidOperationException(); }
             public void SaveToFile() { }
             public bool LoadFromFile() { return false; }
             public void Clear() { }
             public int Count() { return 0; }
+        }
+
+        /// <summary>A probe of its own type, so FindCache(typeof(Probe)) does not find it.</summary>
+        private class FailureProbe : Probe
+        {
         }
 
         [Fact]
@@ -139,6 +173,27 @@ namespace Backend.Tests.BusinessLogic
             Assert.Equal(1, nearExpiry.Reloads);
             Assert.Equal(0, fresh.Reloads);
             Assert.Same(expired, ThreadedScheduler.FindCache(typeof(Probe)));
+        }
+
+        [Fact]
+        public void Scheduler_starts_and_reloads_the_other_caches_when_one_reload_fails()
+        {
+            var failing = new FailureProbe { CacheLeftTime = 0, CacheExpire = 600, Fails = true };
+            var expired = new FailureProbe { CacheLeftTime = 0, CacheExpire = 600 };
+            ThreadedScheduler.Register(failing);
+            ThreadedScheduler.Register(expired);
+            try
+            {
+                ThreadedScheduler.Start();
+                Assert.True(ThreadedScheduler.IsRunning());
+            }
+            finally
+            {
+                ThreadedScheduler.Stop();
+                failing.Fails = false;
+            }
+
+            Assert.Equal(1, expired.Reloads);
         }
     }
 }
