@@ -237,8 +237,7 @@ namespace PriceLists {
                         if (item.FtpHost != string.Empty && item.FtpUser != string.Empty && item.FtpPass != string.Empty && item.MailGroup.StartsWith("CSV_")) {
                             sb.AppendLine("Sending CSV pricelist to customer FTP-server");
                             var pricelist = new DebtorPriceListCsv(item.DebtorNo);
-                            var asd = pricelist.Output.ToString();
-                            res = SendCsvToFtp(item, "LanmenexPriceList", asd);
+                            res = SendCsvToFtp(item, "LanmenexPriceList", pricelist.Output.ToString());
 
                         } else if (item.FtpHost != string.Empty && item.FtpUser != string.Empty && item.FtpPass != string.Empty) {
                             sb.AppendLine("Sending pricelist to customer FTP-server");
