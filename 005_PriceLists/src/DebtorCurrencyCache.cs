@@ -54,8 +54,8 @@ namespace PriceLists {
                 // Rates are stored per 100 units, so a stored 745 becomes 7.45. A debtor with no
                 // rate row gets 100, which becomes 1. A debtor number that appears twice makes Add
                 // throw and the cache fails to build.
-                foreach (var vatTemp in data)
-                    Add(vatTemp.Nummer, new CurrencyInfo { CurrencyCode = vatTemp.CurrencyCode, ExchangeRate = vatTemp.ExchangeRate / 100 });
+                foreach (var row in data)
+                    Add(row.Nummer, new CurrencyInfo { CurrencyCode = row.CurrencyCode, ExchangeRate = row.ExchangeRate / 100 });
             }
         }
 

@@ -136,10 +136,10 @@ namespace PriceLists {
 
             // Sends to every schedule group regardless of the date, unlike SendPriceLists.
             // Customers in other groups are logged and skipped.
-            var customers = new List<string> { "CSV_PL01", "PL01", "CSV_PL07", "PL07", "CSV_PL30", "PL30"};
+            var mailGroups = new List<string> { "CSV_PL01", "PL01", "CSV_PL07", "PL07", "CSV_PL30", "PL30"};
 
             sb.AppendFormat("Looking at: {0}\n", item.ContactName);
-            if (customers.Contains(item.MailGroup)) {
+            if (mailGroups.Contains(item.MailGroup)) {
                 try {
                     sb.AppendFormat("\tSend according to {0}\n", item.MailGroup);
                     sb.AppendFormat("\tDebtor no: {0}\n", item.DebtorNo);
@@ -202,23 +202,23 @@ namespace PriceLists {
 		/// the first day of the month, all according to local time.
 		/// </summary>
 		public string SendPriceLists(string debugEmail, List<DebtorInfo> sendList, ref System.Text.StringBuilder sb, bool makePictures = true) {
-            var customers = new List<string> { "CSV_PL01", "PL01" };
+            var mailGroups = new List<string> { "CSV_PL01", "PL01" };
             
             if (DateTime.Now.DayOfWeek == DayOfWeek.Monday) {
-                customers.Add("CSV_PL07");
-                customers.Add("PL07");
+                mailGroups.Add("CSV_PL07");
+                mailGroups.Add("PL07");
             }
 
             if (DateTime.Now.Day == 1) {
-                customers.Add("CSV_PL30");
-                customers.Add("PL30");
+                mailGroups.Add("CSV_PL30");
+                mailGroups.Add("PL30");
             }
 
-            sb.AppendFormat("Groups to send: {0}\n", string.Join(", ", customers));
+            sb.AppendFormat("Groups to send: {0}\n", string.Join(", ", mailGroups));
 
             foreach (var item in sendList) {
 				sb.AppendFormat("Looking at: {0}\n", item.ContactName);
-                if (customers.Contains(item.MailGroup)) {
+                if (mailGroups.Contains(item.MailGroup)) {
                     try {
                         sb.AppendFormat("\tSend according to {0}\n",item.MailGroup);
                         sb.AppendFormat("\tDebtor no: {0}\n", item.DebtorNo);
