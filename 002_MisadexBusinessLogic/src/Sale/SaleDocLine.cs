@@ -97,7 +97,7 @@ namespace Misadex.BusinessLogic.Sale
             set
             {
                 // Text lines (type 0) silently ignore a quantity change.
-                if (LineType == 0)
+                if (LineType == LineTypes.Text)
                 {
                     //Can only be set on physical / finacial lines
                     return;
@@ -129,7 +129,7 @@ namespace Misadex.BusinessLogic.Sale
         public void ChangePrice(decimal price, decimal costPrice)
         {
             // Only type 1 (finance) lines accept a set price.
-            if (LineType != 1)
+            if (LineType != LineTypes.Finance)
             {
                 throw new NotSupportedException("Price can only be set on financial lines");
             }
@@ -293,7 +293,7 @@ namespace Misadex.BusinessLogic.Sale
             Description = sdl.Description;
             // Item, price, car and quantity are read only for non-text lines; text lines keep the
             // defaults.
-            if (LineType != 0)
+            if (LineType != LineTypes.Text)
             {
                 _ItemID = sdl.ItemID;
                 _Price = sdl.Price.GetValueOrDefault();
