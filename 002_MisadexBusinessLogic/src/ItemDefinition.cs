@@ -189,7 +189,7 @@ namespace Misadex.BusinessLogic
             if (item.Statistikgruppe == 8)
             {
                 result.NetPrice = MountingManagement.GetNetPriceFromDB(debtorNo);
-                result.ItemId = "MON IKKE-BLY";
+                result.ItemId = Sale.SaleDoc.mountItem;
                 result.ItemInfo = new MountingDefinition();
                 return result;
             }
