@@ -162,42 +162,42 @@ namespace Misadex.BusinessLogic
             {
                 // Each pass removes exactly one direct-delivery row, so the loop ends after as
                 // many passes as there are such rows.
-                var standmen = ret.First(x => x.IsDirectDelivery);
+                var diItem = ret.First(x => x.IsDirectDelivery);
                 // When a direct-delivery row has no regular row for the same item, a regular row is
                 // created from it.
-                var p = ret.FirstOrDefault(x => x.ItemID == standmen.ItemID && !x.IsDirectDelivery);
+                var p = ret.FirstOrDefault(x => x.ItemID == diItem.ItemID && !x.IsDirectDelivery);
                 if (p == null)
                 {
                     p = new DebtorItemInfo
                         {
-                            AllowLineDiscount = standmen.AllowLineDiscount,
-                            CarID = standmen.CarID,
-                            DiscountPct = standmen.DiscountPct,
-                            GrossPrice = standmen.GrossPrice,
-                            ItemID = standmen.ItemID,
-                            NetPrice = standmen.NetPrice,
-                            SalesPrice = standmen.SalesPrice,
-                            ExpectedDelivery = standmen.ExpectedDelivery,
-                            CircumferenceDeviation = standmen.CircumferenceDeviation,
-                            LastBuyDate = standmen.LastBuyDate,
+                            AllowLineDiscount = diItem.AllowLineDiscount,
+                            CarID = diItem.CarID,
+                            DiscountPct = diItem.DiscountPct,
+                            GrossPrice = diItem.GrossPrice,
+                            ItemID = diItem.ItemID,
+                            NetPrice = diItem.NetPrice,
+                            SalesPrice = diItem.SalesPrice,
+                            ExpectedDelivery = diItem.ExpectedDelivery,
+                            CircumferenceDeviation = diItem.CircumferenceDeviation,
+                            LastBuyDate = diItem.LastBuyDate,
                             IsDirectDelivery = false,
                         };
                     ret.Add(p);
                 }
                 // An "RS" offer only replaces the regular expected date when it has a date and the
                 // stock cache shows QtyRS above zero for the item.
-                var point = ret.FirstOrDefault(x => x.ItemID == standmen.ItemID && x.IsDirectDelivery && x.Supplier == "RS");
-                if (point != null)
+                var rsItem = ret.FirstOrDefault(x => x.ItemID == diItem.ItemID && x.IsDirectDelivery && x.Supplier == "RS");
+                if (rsItem != null)
                 {
-                    if (point.ExpectedDelivery.HasValue && MemCache.StockInfos.Cache[point.ItemID].QtyRS > 0)
+                    if (rsItem.ExpectedDelivery.HasValue && MemCache.StockInfos.Cache[rsItem.ItemID].QtyRS > 0)
                     {
-                        p.ExpectedDelivery = point.ExpectedDelivery;
+                        p.ExpectedDelivery = rsItem.ExpectedDelivery;
                     }
                 }
                 // An offer is listed only when the tyre's direct-delivery stock for that supplier
                 // is above zero; otherwise the row is just discarded.
-                if (p.TyreInfo.Stock.DirectDeliveryStock!=null &&  p.TyreInfo.Stock.DirectDeliveryStock.ContainsKey(standmen.Supplier) &&
-                    p.TyreInfo.Stock.DirectDeliveryStock[standmen.Supplier] > 0)
+                if (p.TyreInfo.Stock.DirectDeliveryStock!=null &&  p.TyreInfo.Stock.DirectDeliveryStock.ContainsKey(diItem.Supplier) &&
+                    p.TyreInfo.Stock.DirectDeliveryStock[diItem.Supplier] > 0)
                 {
                     if (p.DirectDeliveryOptions == null)
                     {
@@ -205,14 +205,14 @@ namespace Misadex.BusinessLogic
                     }
                     p.DirectDeliveryOptions.Add(new DirectDeliveryOption()
                                                     {
-                                                        DeliveryDate = standmen.ExpectedDelivery,
-                                                        NetPrice = standmen.NetPrice,
-                                                        Supplier = standmen.Supplier,
+                                                        DeliveryDate = diItem.ExpectedDelivery,
+                                                        NetPrice = diItem.NetPrice,
+                                                        Supplier = diItem.Supplier,
                                                     });
                 }
                 // Removing the processed row is what advances the loop; without it the same row
                 // would be picked forever.
-                ret.Remove(standmen);
+                ret.Remove(diItem);
             }
 
 
