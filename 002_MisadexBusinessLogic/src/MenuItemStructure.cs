@@ -73,11 +73,10 @@ namespace Misadex.BusinessLogic
         /// </summary>
         public IEnumerable<MenuItem> GetAncestors(string Language)
         {
-            IEnumerable<MenuItem> kl = (from x in this
-                                        where x.IsAncestor && x.Language == Language
-                                        orderby x.SortID
-                                        select x).AsEnumerable<MenuItem>();
-            return (kl);
+            return (from x in this
+                    where x.IsAncestor && x.Language == Language
+                    orderby x.SortID
+                    select x).AsEnumerable<MenuItem>();
         }
 
         public MenuItem GetAncestor(MenuItem Current)
@@ -87,8 +86,7 @@ namespace Misadex.BusinessLogic
             else
             {
                 MenuItemStructure ms = GetAllParents(Current);
-                var k = ms.FirstOrDefault(x => x.IsAncestor);
-                return k;
+                return ms.FirstOrDefault(x => x.IsAncestor);
             }
             
         }
@@ -99,11 +97,10 @@ namespace Misadex.BusinessLogic
         /// </summary>
         public IEnumerable<MenuItem> GetAncestors()
         {
-            IEnumerable<MenuItem> kl = (from x in this
-                                        where x.IsAncestor
-                                        orderby x.SortID
-                                        select x).AsEnumerable<MenuItem>();
-            return(kl);
+            return (from x in this
+                    where x.IsAncestor
+                    orderby x.SortID
+                    select x).AsEnumerable<MenuItem>();
         }
 
 
