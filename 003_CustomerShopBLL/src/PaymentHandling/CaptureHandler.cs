@@ -91,7 +91,7 @@ namespace CustomerShop.BLL.PaymentHandling
             // captured. Example: available 10000, order 10000 gives 0, so the order is skipped.
             // The check uses the order total excluding VAT, while the captured amount comes from
             // PaymentInfo.
-            if (availableCredit - (decimal)payment.OrderRow.OrderTotalExclVat > 0)
+            if (availableCredit - payment.OrderRow.OrderTotalExclVat > 0)
             {
                 //Has enough credit for the order, approve the payment
                 log.DebugFormat("Customer has enough credit. Capturing order {0}, transaction {1}...", payment.OrderId, payment.PaymentTransactionId);
@@ -107,7 +107,7 @@ namespace CustomerShop.BLL.PaymentHandling
 
                 // The shortfall is turned positive for the dealer note. Example: available 8000,
                 // order 10000 gives -2000, shown as 2000.
-                decimal notEnoughCredit = (availableCredit - (decimal)payment.OrderRow.OrderTotalExclVat) * -1;
+                decimal notEnoughCredit = (availableCredit - payment.OrderRow.OrderTotalExclVat) * -1;
                 // decimal.ToString() formats with the current culture.
                 payment.NoteDealer = "Det ønskede beløb til refundering overstiger det tilgængelige beløb med kr. " + notEnoughCredit.ToString()
                     + " af jeres kreditramme hos Lanmenex.<br>" + "Saldoen kan nedbringes " + "<a href='http://r2.shop.example/customer/showaccountstatement.aspx'>her</a>";
