@@ -596,12 +596,13 @@ namespace Misadex.OIOUBL
                     throw new System.DivideByZeroException($"Invoice: {orderLine.Bilagsnr}, line {orderLine.Linjenr_} - Salesprice:{orderLine.Salgspris}, Qty:{orderLine.Antal}, Charges:{orderLine.LineChargesAmountExVAT}");
                 }
 
-                // The line discount amount is the absolute discount amount times the percentage,
-                // so a base of 200 at 15% gives 30.00. MultiplierFactorNumeric is the rate rounded
-                // to 2 decimals (0.15), so a rate such as 12.5% is sent as 0.13.
+                // The line discount amount is the absolute line amount before discount (Linjebeløb
+                // plus Linjerabatbeløb) times the percentage, so a base of 200 at 15% gives 30.00.
+                // MultiplierFactorNumeric is the rate rounded to 2 decimals (0.15), so a rate such
+                // as 12.5% is sent as 0.13.
                 if (orderLine.Linierabatpct > 0)
                 {
-                    var discountBaseAmount = orderLine.Linjerabatbeløb;
+                    var discountBaseAmount = orderLine.Linjebeløb + orderLine.Linjerabatbeløb;
                     if (discountBaseAmount < 0)
                     {
                         discountBaseAmount *= -1;

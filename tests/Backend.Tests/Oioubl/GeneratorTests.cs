@@ -113,5 +113,20 @@ namespace Backend.Tests.Oioubl
             Assert.Equal("DK:CVR", ubl.PayeeParty.EndpointID.schemeID);
             Assert.Equal("", ubl.PayeeParty.PostalAddress.StreetName.Value);
         }
+
+        [Fact]
+        public void Credit_note_line_discount_is_the_stored_discount_amount()
+        {
+            var memo = CreditMemo(3);
+            var line = memo.CreditMemo.CreditMemoLines[0];
+            line.Linjebeløb = 225;
+            line.Linjerabatbeløb = 25;
+            line.Linierabatpct = 10;
+
+            var discount = CreditMemoHandler.GenerateOIOUBLInvoice(memo, false).CreditNoteLine[0].Price.AllowanceCharge.Single();
+
+            Assert.Equal(250m, discount.BaseAmount.Value);
+            Assert.Equal(25.00m, discount.Amount.Value);
+        }
     }
 }
