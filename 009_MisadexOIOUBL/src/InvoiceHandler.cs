@@ -712,10 +712,11 @@ namespace Misadex.OIOUBL
                     //Add linediscount
                     if (line.Linierabatpct > 0)
                     {
-                        // The discount base is taken as a positive magnitude, so a negative
-                        // Linjerabatbeløb still yields a positive allowance. Example: -200 at 10 %
-                        // gives base 200 and amount 20.00.
-                        decimal linjerabatbeløb = line.Linjerabatbeløb;
+                        // The discount base is the line amount before discount (Linjebeløb plus
+                        // Linjerabatbeløb), taken as a positive magnitude, so a negative base still
+                        // yields a positive allowance. Example: -200 at 10 % gives base 200 and
+                        // amount 20.00.
+                        decimal linjerabatbeløb = line.Linjebeløb + line.Linjerabatbeløb;
                         if (linjerabatbeløb < 0)
                         {
                             linjerabatbeløb = linjerabatbeløb * -1;

@@ -72,6 +72,18 @@ namespace Backend.Tests.Oioubl
             Assert.Equal("Profile 2 not supported. Invoice 104711", error.Message);
         }
 
+        [Fact]
+        public void Invoice_line_discount_is_the_stored_discount_amount()
+        {
+            var meta = Invoice(0, EdiTypes.OIOUBL);
+            meta.Invoice.InvoiceLines[0].Set("Linjebeløb", 90m).Set("Linjerabatbeløb", 10m).Set("Linierabatpct", 10m);
+
+            var discount = InvoiceHandler.GenerateOIOUBLInvoice(meta, false).InvoiceLine[0].Price.AllowanceCharge.Single();
+
+            Assert.Equal(100m, discount.BaseAmount.Value);
+            Assert.Equal(10.00m, discount.Amount.Value);
+        }
+
         private static MetaCreditMemo CreditMemo(decimal quantity)
         {
             var row = new CreditMemo
