@@ -106,9 +106,9 @@ AND (l.[Nettobeløb] <> 0 or l.Antal <> 0)";
                                     {
                                         p.Antal = 1.00m;
                                         p.Linierabatpct = 100m;
-                                        p.Linjerabatbeløb = p.Nettobeløb;
                                         p.Linjebeløb = 0.00m;
                                         p.Nettobeløb = 1.00m;
+                                        p.Linjerabatbeløb = p.Nettobeløb;
                                     }
                                 });
             return charges;
