@@ -169,11 +169,21 @@ VALUES(@doctype, @docno, GETDATE(), @recipient, @gzbody)";
         #region zipping
 
         /// <summary>
-        /// Each char is cast to one byte, so only characters 0 to 255 survive the round trip
-        /// through unzip; higher code points lose their upper bits. A null value throws here.
+        /// Each char from 0 to 255 is cast to one byte; a higher code point is written as an HTML
+        /// character reference such as &amp;#8364;, so it reads back through unzip as the same
+        /// HTML. A null value throws here.
         /// </summary>
         public static byte[] Zip(string value)
         {
+            //Characters above 255 do not fit in a byte; keep them as HTML character references
+            var text = new StringBuilder(value.Length);
+            for (var i = 0; i < value.Length; i++)
+            {
+                if (value[i] <= 255) text.Append(value[i]);
+                else text.Append("&#").Append(char.IsSurrogatePair(value, i) ? char.ConvertToUtf32(value, i++) : value[i]).Append(';');
+            }
+            value = text.ToString();
+
             //Transform string into byte[]  
             var bytes = new byte[value.Length];
             var ii = 0;

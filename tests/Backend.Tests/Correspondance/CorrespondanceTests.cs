@@ -21,6 +21,13 @@ namespace Backend.Tests.Correspondance
         }
 
         [Fact]
+        public void Characters_above_255_read_back_as_the_same_html()
+        {
+            var row = new CorrespondanceRow { GzHtmlBody = new Binary(CorrespondanceRow.Zip("<p>Pris \u201c99 \u20ac\u201d \U0001F600</p>")) };
+            Assert.Equal("<p>Pris &#8220;99 &#8364;&#8221; &#128512;</p>", row.UnzippedHtml);
+        }
+
+        [Fact]
         public void A_body_that_is_no_gzip_reads_as_empty()
         {
             var row = new CorrespondanceRow { GzHtmlBody = new Binary(new byte[] { 1, 2, 3, 4 }) };
