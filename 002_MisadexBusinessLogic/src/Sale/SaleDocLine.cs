@@ -106,11 +106,11 @@ namespace Misadex.BusinessLogic.Sale
                 if (_Quantity != value)
                 {
                     // Children are scaled by the same ratio before the own quantity changes, e.g.
-                    // a child of 4 under a parent going 2 to 3 becomes 6. This divides by the old
-                    // quantity, so a parent at 0 throws.
+                    // a child of 4 under a parent going 2 to 3 becomes 6. A parent at 0 has no
+                    // ratio, so its children take the new quantity, as they are created with it.
                     foreach (SaleDocLine __sdl in Children)
                     {
-                        __sdl.Quantity = __sdl.Quantity * value / Quantity;
+                        __sdl.Quantity = Quantity == 0 ? value : __sdl.Quantity * value / Quantity;
                     }
 
                     _Quantity = value;

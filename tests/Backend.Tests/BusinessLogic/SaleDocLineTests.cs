@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Misadex.BusinessLogic;
 using Misadex.BusinessLogic.Sale;
 using Xunit;
@@ -61,6 +62,25 @@ namespace Backend.Tests.BusinessLogic
             SqlServerSink.Reached(() => doc.AddText("Monteres på bilen"));
 
             Assert.Single(doc);
+        }
+
+        [Fact]
+        public void A_parent_at_0_gives_its_children_the_new_quantity()
+        {
+            var doc = (SaleDoc)Activator.CreateInstance(typeof(SaleDoc), true);
+            var parent = SaleDocLine.CreateStock("MON 1316", 0, 0);
+            var child = SaleDocLine.CreateStock("1600", 0, 0);
+            var lineNo = typeof(SaleDocLine).GetProperty("LineNo").GetSetMethod(true);
+            lineNo.Invoke(parent, new object[] { 1 });
+            lineNo.Invoke(child, new object[] { 2 });
+            typeof(SaleDocLine).GetProperty("ParentLine").GetSetMethod(true).Invoke(child, new object[] { parent });
+            parent.SaleDocOwner = child.SaleDocOwner = doc;
+            ((List<SaleDocLine>)doc).AddRange(new[] { parent, child });
+
+            // The child's quantity is set before its save reaches the database.
+            SqlServerSink.Reached(() => parent.Quantity = 4);
+
+            Assert.Equal(4m, child.Quantity);
         }
 
         [Fact]
