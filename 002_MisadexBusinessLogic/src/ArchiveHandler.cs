@@ -138,9 +138,10 @@ namespace Misadex.BusinessLogic
 
             Console.WriteLine("Destination: " + destination);
 
-            // A destination with the same UTC write time as the source is treated as unchanged, so
-            // nothing is written or inserted.
-            if (destination.Exists && destination.LastWriteTimeUtc == file.LastWriteTimeUtc)
+            // A destination with the same UTC write time as a separate source is treated as
+            // unchanged, so nothing is written or inserted. ProcessFile passes the destination
+            // itself, which is always written from ContentBytes.
+            if (destination.Exists && destination.FullName != file.FullName && destination.LastWriteTimeUtc == file.LastWriteTimeUtc)
             {
                 //file in the archive is the same as the file we are compairing it to.
                 return;

@@ -1,5 +1,9 @@
+using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using Misadex.BusinessLogic;
 using Misadex.BusinessLogic.Batch;
 using Xunit;
@@ -23,6 +27,25 @@ namespace Backend.Tests.BusinessLogic
         public void Archive_handler_reads_its_folder_from_the_configured_server()
         {
             SqlServerSink.Reached(() => new ArchiveHandler());
+        }
+
+        [Fact]
+        public void Archive_handler_writes_new_bytes_over_an_archived_file_without_one_row()
+        {
+            var root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")));
+            var doc = new ArchiveHandler.DocBase { Id = Guid.NewGuid(), Filename = "RS_1_1.csv", ContentBytes = new byte[] { 2 } };
+            var file = new FileInfo(Path.Combine(root.CreateSubdirectory("{" + doc.Id + "}").FullName, doc.Filename));
+            File.WriteAllBytes(file.FullName, new byte[] { 1 });
+            var handler = (ArchiveHandler)FormatterServices.GetUninitializedObject(typeof(ArchiveHandler));
+            typeof(ArchiveHandler).GetField("DestinationDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(handler, root);
+            var upload = (Action<FileInfo, ArchiveHandler.DocBase>)Delegate.CreateDelegate(typeof(Action<FileInfo, ArchiveHandler.DocBase>), handler,
+                typeof(ArchiveHandler).GetMethod("UploadFile", BindingFlags.Instance | BindingFlags.NonPublic));
+
+            // The bytes are written before the archive row is looked up.
+            SqlServerSink.Reached(() => upload(file, doc));
+
+            Assert.Equal(new byte[] { 2 }, File.ReadAllBytes(file.FullName));
+            root.Delete(true);
         }
 
         [Fact]
