@@ -197,8 +197,8 @@ namespace Navision
                         foreach (var order in dept)
                         {
                             list.Remove(order.User.NickName);
-                            // Sent is saved by SubmitChanges before either mail goes out. If
-                            // sending then fails, these orders are not picked up again by a later
+                            // Sent is saved by SubmitChanges only after both mails have gone
+                            // out. If sending fails, these orders are picked up again by a later
                             // close.
                             order.Sent = 1;
                             FoodOrder.AppendFormat("<li> {1} ({0})</li>", order.User.UserID, order.Product.Name);
@@ -220,8 +220,6 @@ namespace Navision
                         FoodOrder.Append("</ul>");
                     }
 
-
-                    DataAccess.FoodDb.SubmitChanges();
 
                     var smtp = new SmtpClient();
                     using (var mail = new MailMessage())
@@ -277,6 +275,8 @@ namespace Navision
                         smtp.Host = "pasmtp.tele.dk";
                         smtp.Send(mail2);
                     }
+
+                    DataAccess.FoodDb.SubmitChanges();
 
                     return true;
 
