@@ -168,7 +168,7 @@ namespace Navision
 		
 		private byte _OrdreAfsendt;
 		
-		private int _RykkerInterval;
+		private System.Nullable<int> _RykkerInterval;
 		
 		private EntityRef<LateDelivery> _LateDelivery;
 		
@@ -1505,7 +1505,7 @@ namespace Navision
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RykkerInterval", DbType="Int", UpdateCheck=UpdateCheck.Never)]
-		public int RykkerInterval
+		public System.Nullable<int> RykkerInterval
 		{
 			get
 			{
