@@ -83,7 +83,8 @@ using System;
 		
 		private string _SubFinish;
 		
-		private int _Seat;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Seat", DbType="Int")]
+		private System.Nullable<int> _Seat;
 		
 		private string _AlternativeItemID;
 		
@@ -689,12 +690,11 @@ using System;
 		        }
 		    }
 		    
-		    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Seat", DbType="Int")]
 		    public int Seat
 		    {
 		        get
 		        {
-		            return this._Seat;
+		            return this._Seat.GetValueOrDefault();
 		        }
 		        set
 		        {

@@ -50,5 +50,12 @@ namespace Backend.Tests.Navision
             var supplier = Load<ItemSupplier>(Rows(("Nummer", typeof(string), "K1000"), ("RykkerInterval", typeof(int), DBNull.Value))).Single();
             Assert.Null(supplier.RykkerInterval);
         }
+
+        [Fact]
+        public void An_alloy_rim_without_a_seat_loads_with_seat_0()
+        {
+            Assert.Equal(0, Load<Misadex_Web_AlloyRim>(Rows(("ItemID", typeof(string), "R1"), ("Seat", typeof(int), DBNull.Value))).Single().Seat);
+            Assert.Equal(3, Load<Misadex_Web_AlloyRim>(Rows(("ItemID", typeof(string), "R2"), ("Seat", typeof(int), 3))).Single().Seat);
+        }
     }
 }
